@@ -1,0 +1,66 @@
+using ralvenix.forwin.framework.win;
+using RaldeNix3.Utility.Log;
+
+namespace ralvenix.forwin.view.win.util
+{
+    /// <summary>
+    /// ユーティリティ基底クラス
+    /// </summary>
+    public abstract class utilobject : myobject
+    {
+    }
+
+    /// <summary>
+    ///ユーティリティ - ログ
+    /// </summary>
+    public class utillog : utilobject
+    {
+        /// <summary>
+        /// ログに通常ログを出力
+        /// </summary>
+        /// <param name="logtext"></param>
+        public void WriteNormalLog(string logtext)
+        {
+            this.writelog(logtext, UtilityLog.EnumLogKind.Normal);
+        }
+        /// <summary>
+        /// ログに警告ログを出力
+        /// </summary>
+        /// <param name="logtext"></param>
+        public void WriteWarnLog(string logtext)
+        {
+            this.writelog(logtext, UtilityLog.EnumLogKind.Warn);
+        }
+        /// <summary>
+        /// ログにエラーログを出力
+        /// </summary>
+        /// <param name="logtext"></param>
+        public void WriteErrLog(string logtext)
+        {
+            this.writelog(logtext, UtilityLog.EnumLogKind.Err);
+        }
+        /// <summary>
+        /// ログ出力
+        /// </summary>
+        /// <param name="logtext"></param>
+        protected void writelog(string logtext, UtilityLog.EnumLogKind logkind)
+        {
+            // Any failure while building or writing the log is swallowed, so a logging call never
+            // throws into the caller; a lost message is preferred over a crash.
+            try
+            {
+                // A new logger is built for every message and writes to a file in the program
+                // folder; DEBUG level lets normal, warning and error entries all through.
+                UtilityLog hist = new UtilityLog()
+                {
+                    LogOutKind = UtilityLog.EnumLogOutKind.FILE,
+                    LogDir = System.Windows.Forms.Application.StartupPath,
+                    LogLevel = UtilityLog.EnumLogLevel.DEBUG,
+                };
+                // The current process name is passed along with each entry.
+                hist.WriteLog(logtext,System.Diagnostics.Process.GetCurrentProcess().ProcessName,logkind);
+            }
+            catch { }
+        }
+    }
+}
