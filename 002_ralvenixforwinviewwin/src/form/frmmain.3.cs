@@ -7,12 +7,8 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using ralvenix.forwin.model.favorites;
-using ralvenix.forwin.model.items;
-using ralvenix.forwin.model.histories;
 using ralvenix.forwin.view.win.viewmodel.sites;
 using ralvenix.forwin.view.win.viewmodel.config;
-using ralvenix.forwin.view.win.form.uc;
 using ralvenix.forwin.view.win.Properties;
 
 namespace ralvenix.forwin.view.win.form

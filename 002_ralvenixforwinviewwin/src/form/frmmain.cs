@@ -1,14 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 
-using ralvenix.cr.model;
-using ralvenix.forwin.model.db;
 using ralvenix.forwin.view.win.usercontrol;
-using ralvenix.pslib3.cr.util;
-using ralvenix.pslib3.data.db;
-using ralvenix.pslib3.data.util;
-using ralvenix.pslib3.text.util;
-using ralvenix.pslib3.win.form;
 
 namespace ralvenix.forwin.view.win.form
 {

@@ -1,13 +1,8 @@
 using System.Windows.Forms;
 using ralvenix.forwin.view.win.usercontrol;
 using ralvenix.forwin.view.win.viewmodel;
-using ralvenix.forwin.Classes;
-using ralvenix.centre;
-using ralvenix.forwin.Common;
-using ralvenix.library;
 using ralvenix.forwin.view.win.viewmodel.config;
 using ralvenix.forwin.view.win.viewmodel.sites;
-using ralvenix.forwin.view.win.frm;
 
 namespace ralvenix.forwin.view.win.usercontrol
 {

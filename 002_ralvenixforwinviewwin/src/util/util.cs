@@ -1,5 +1,4 @@
-using ralvenix.forwin.framework.win;
-using RaldeNix3.Utility.Log;
+using PrivateSolution3.Utility.Log;
 
 namespace ralvenix.forwin.view.win.util
 {
@@ -21,7 +20,7 @@ namespace ralvenix.forwin.view.win.util
         /// <param name="logtext"></param>
         public void WriteNormalLog(string logtext)
         {
-            this.writelog(logtext, UtilityLog.EnumLogKind.Normal);
+            this.writelog(logtext, UtilityLog.EnumLogKind.NormalLog);
         }
         /// <summary>
         /// ログに警告ログを出力
@@ -29,7 +28,7 @@ namespace ralvenix.forwin.view.win.util
         /// <param name="logtext"></param>
         public void WriteWarnLog(string logtext)
         {
-            this.writelog(logtext, UtilityLog.EnumLogKind.Warn);
+            this.writelog(logtext, UtilityLog.EnumLogKind.WarnLog);
         }
         /// <summary>
         /// ログにエラーログを出力
@@ -37,7 +36,7 @@ namespace ralvenix.forwin.view.win.util
         /// <param name="logtext"></param>
         public void WriteErrLog(string logtext)
         {
-            this.writelog(logtext, UtilityLog.EnumLogKind.Err);
+            this.writelog(logtext, UtilityLog.EnumLogKind.ErrLog);
         }
         /// <summary>
         /// ログ出力
@@ -50,12 +49,12 @@ namespace ralvenix.forwin.view.win.util
             try
             {
                 // A new logger is built for every message and writes to a file in the program
-                // folder; DEBUG level lets normal, warning and error entries all through.
+                // folder; AllLog level lets normal, warning and error entries all through.
                 UtilityLog hist = new UtilityLog()
                 {
-                    LogOutKind = UtilityLog.EnumLogOutKind.FILE,
+                    LogOutKind = UtilityLog.EnumLogOutKind.OutFile,
                     LogDir = System.Windows.Forms.Application.StartupPath,
-                    LogLevel = UtilityLog.EnumLogLevel.DEBUG,
+                    LogLevel = UtilityLog.EnumLogLevel.AllLog,
                 };
                 // The current process name is passed along with each entry.
                 hist.WriteLog(logtext,System.Diagnostics.Process.GetCurrentProcess().ProcessName,logkind);

@@ -3,7 +3,6 @@ using PrivateSolution3.Data.Connection;
 using PrivateSolution3.Data.Command;
 using PrivateSolution3.Utility;
 using System.IO;
-using PrivateSolution3.Data.Command.SqlServerCe;
 using System.Windows.Forms;
 
 namespace ralvenix.forwin.view.win.model.database

@@ -1,6 +1,6 @@
 using System.Data;
 using ralvenix.forwin.view.win.model.database.favorite; 
-using ralvenix.forwin.view.win.model.mdlobject;
+using static ralvenix.forwin.view.win.model.mdlobject;
 using ralvenix.forwin.view.win.model.xml.forwin;
 
 namespace ralvenix.forwin.view.win.viewmodel.sites

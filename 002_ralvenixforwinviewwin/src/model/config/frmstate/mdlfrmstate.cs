@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.Linq;
 using ralvenix.forwin.view.win;
 using ralvenix.forwin.view.win.model.config;
-using PrivateSolution3.Utility.Lib;
 namespace ralvenix.forwin.view.win.model.config.frmstate
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using PrivateSolution3.Data.Command;
-using PrivateSolution3.Data.Command.SqlServerCe;
 
 namespace ralvenix.forwin.view.win.model.database.favorite
 {

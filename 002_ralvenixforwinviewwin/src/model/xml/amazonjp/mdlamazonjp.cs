@@ -2,12 +2,8 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Xml.Linq;
-using ralvenix.forwin.view.win.controller;
 using ralvenix.forwin.view.win.model;
 using System.Windows.Forms;
-using ralvenix.forwin.view.win.controller.Command;
-using ralvenix.forwin.view.win.model.utility;
-using jp.co.ralvenix.PrivateSolution3.Utility;
 
 namespace ralvenix.forwin.view.win.model.xml.amazonjp
 {
