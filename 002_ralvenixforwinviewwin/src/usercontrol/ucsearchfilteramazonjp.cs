@@ -8,6 +8,39 @@ namespace ralvenix.forwin.view.win.usercontrol
 {
     public partial class ucsearchfilteramazonjp : ucsearchfilter
     {
+        #region 定数
+
+        // 検索インデックス（SearchIndex）
+        protected const string SearchIndex_Apparel = "Apparel";
+        protected const string SearchIndex_Appliances = "Appliances";
+        protected const string SearchIndex_Automotive = "Automotive";
+        protected const string SearchIndex_Baby = "Baby";
+        protected const string SearchIndex_Beauty = "Beauty";
+        protected const string SearchIndex_Books = "Books";
+        protected const string SearchIndex_DVD = "DVD";
+        protected const string SearchIndex_Electronics = "Electronics";
+        protected const string SearchIndex_ForeignBooks = "ForeignBooks";
+        protected const string SearchIndex_Grocery = "Grocery";
+        protected const string SearchIndex_HealthPersonalCare = "HealthPersonalCare";
+        protected const string SearchIndex_Hobbies = "Hobbies";
+        protected const string SearchIndex_HomeImprovement = "HomeImprovement";
+        protected const string SearchIndex_Jewelry = "Jewelry";
+        protected const string SearchIndex_Kitchen = "Kitchen";
+        protected const string SearchIndex_MP3Downloads = "MP3Downloads";
+        protected const string SearchIndex_Music = "Music";
+        protected const string SearchIndex_MusicalInstruments = "MusicalInstruments";
+        protected const string SearchIndex_OfficeProducts = "OfficeProducts";
+        protected const string SearchIndex_PCHardware = "PCHardware";
+        protected const string SearchIndex_PetSupplies = "PetSupplies";
+        protected const string SearchIndex_Shoes = "Shoes";
+        protected const string SearchIndex_Software = "Software";
+        protected const string SearchIndex_SportingGoods = "SportingGoods";
+        protected const string SearchIndex_Toys = "Toys";
+        protected const string SearchIndex_VHS = "VHS";
+        protected const string SearchIndex_VideoGames = "VideoGames";
+        protected const string SearchIndex_Watches = "Watches";
+
+        #endregion
 
 
         /// <summary>

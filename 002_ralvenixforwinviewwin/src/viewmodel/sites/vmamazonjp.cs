@@ -278,13 +278,13 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
 
             // Only cached models with exactly one row are candidates. Entries with any other row
             // count are ignored.
-            var i = this.itemlist.Where( x => x.Model.Rows.Count == 1 && x.Model.Rows[0][this.Items_Col_ItemId].ToString() == this.Item_ItemId );
+            var i = this.itemlist.Where( x => x.Model.Rows.Count == 1 && x.Model.Rows[0][Items_Col_ItemId].ToString() == this.Item_ItemId );
 
             // Anything other than a single match, including duplicates, falls through to a fresh
             // lookup that is appended to the cache.
             if( i.Count() == 1 )
             {
-                navigateurl = i.ElementAt( 0 ).Model.Rows[0][this.Items_Col_UrlItem].ToString();
+                navigateurl = i.ElementAt( 0 ).Model.Rows[0][Items_Col_UrlItem].ToString();
                 this.issuccess = true;
                 this.msg = string.Empty;
             }
@@ -299,7 +299,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
                 this.issuccess = item.IsSuccess;
                 this.msg = item.Msg;
                 this.itemlist.Add( item );
-                navigateurl = item.Model.Rows[0][this.Items_Col_UrlItem].ToString();
+                navigateurl = item.Model.Rows[0][Items_Col_UrlItem].ToString();
             }
 
             return navigateurl;
@@ -311,7 +311,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
             // matches, and always reports success.
             base.removeitem();
 
-            var i = this.itemlist.Where( x => x.Model.Rows.Count == 1 && x.Model.Rows[0][this.Items_Col_ItemId].ToString() == this.Item_ItemId );
+            var i = this.itemlist.Where( x => x.Model.Rows.Count == 1 && x.Model.Rows[0][Items_Col_ItemId].ToString() == this.Item_ItemId );
             if( i.Count() == 1 )
             {
                 this.itemlist.Remove( i.ElementAt( 0 ) );
@@ -338,7 +338,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
             {
                 // The match is by item URL, not id. Only cached items count, so an item never
                 // fetched through getitem reads as not favourite.
-                var item = this.itemlist.Where( x => x.Model.Rows.Count == 1 && x.Model.Rows[0][this.Items_Col_UrlItem].ToString() == navigateurl && bool.Parse( x.Model.Rows[0][this.Items_Col_IsFavorite].ToString() ) );
+                var item = this.itemlist.Where( x => x.Model.Rows.Count == 1 && x.Model.Rows[0][Items_Col_UrlItem].ToString() == navigateurl && bool.Parse( x.Model.Rows[0][Items_Col_IsFavorite].ToString() ) );
                 isfavorite = item.Count() == 1;
             }
             this.issuccess = true;
@@ -354,7 +354,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
             {
                 // Returns the cached row object itself, so edits to it change the cache. Returns
                 // null unless exactly one entry matches.
-                var item = this.itemlist.Where( x => x.Model.Rows.Count == 1 && x.Model.Rows[0][this.Items_Col_UrlItem].ToString() == navigateurl );
+                var item = this.itemlist.Where( x => x.Model.Rows.Count == 1 && x.Model.Rows[0][Items_Col_UrlItem].ToString() == navigateurl );
                 if( item.Count() == 1 )
                 {
                     itemrow = item.ElementAt( 0 ).Model.Rows[0];

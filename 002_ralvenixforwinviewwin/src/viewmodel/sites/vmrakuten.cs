@@ -343,11 +343,11 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
             string result = string.Empty;
             // Entries whose Model has other than one row can never match, so they are skipped here
             // and in every other lookup.
-            var entity = itemlist.Where(x => x.Model.Rows.Count == 1 && x.Model.Rows[0][this.Items_Col_ItemId].ToString() == this.Item_ItemId);
+            var entity = itemlist.Where(x => x.Model.Rows.Count == 1 && x.Model.Rows[0][Items_Col_ItemId].ToString() == this.Item_ItemId);
 
             if (entity.Count() == 1)
             {
-                result = entity.ElementAt(0).Model.Rows[0][this.Items_Col_UrlItem].ToString();
+                result = entity.ElementAt(0).Model.Rows[0][Items_Col_UrlItem].ToString();
                 this.issuccess = true;
                 this.msg = string.Empty;
             }
@@ -365,7 +365,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
 
                 // Reads row 0 without checking the fetch result, so a failed fetch that leaves no
                 // rows throws here.
-                result = item.Model.Rows[0][this.Items_Col_UrlItem].ToString();
+                result = item.Model.Rows[0][Items_Col_UrlItem].ToString();
             }
 
             return result;
@@ -379,7 +379,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
         {
             base.removeitem();
 
-            var entity = itemlist.Where(x => x.Model.Rows.Count == 1 && x.Model.Rows[0][this.Items_Col_ItemId].ToString() == this.Item_ItemId);
+            var entity = itemlist.Where(x => x.Model.Rows.Count == 1 && x.Model.Rows[0][Items_Col_ItemId].ToString() == this.Item_ItemId);
 
             if (entity.Count() == 1)
                 itemlist.Remove(entity.ElementAt(0));
@@ -408,7 +408,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
             if (itemlist != null)
             {
                 // bool.Parse throws if the favourite cell is empty or not "True"/"False".
-                var entity = itemlist.Where(x => x.Model.Rows.Count == 1 && x.Model.Rows[0][this.Items_Col_UrlItem].ToString() == navigateurl && bool.Parse(x.Model.Rows[0][this.Items_Col_IsFavorite].ToString()));
+                var entity = itemlist.Where(x => x.Model.Rows.Count == 1 && x.Model.Rows[0][Items_Col_UrlItem].ToString() == navigateurl && bool.Parse(x.Model.Rows[0][Items_Col_IsFavorite].ToString()));
 
                 result = (entity.Count() == 1);
             }
@@ -429,7 +429,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
             
             if (itemlist != null)
             {
-                var entity = itemlist.Where(x => x.Model.Rows.Count == 1 && x.Model.Rows[0][this.Items_Col_UrlItem].ToString() == navigateurl);
+                var entity = itemlist.Where(x => x.Model.Rows.Count == 1 && x.Model.Rows[0][Items_Col_UrlItem].ToString() == navigateurl);
 
                 if (entity.Count() == 1)
                     result = entity.ElementAt(0).Model.Rows[0];

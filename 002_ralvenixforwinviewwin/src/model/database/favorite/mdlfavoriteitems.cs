@@ -55,14 +55,14 @@ namespace ralvenix.forwin.view.win.model.database.favorite
                 //読み込んだデータを配列に変換する。
                 var linq =
                     from x in model.AsEnumerable()
-                    select new ay<string, string, string, string, string, string, string>(
-                        x[Col_id] != null ? x[Col_id].ToString() : string.Empty,
-                        x[Col_item_id] != null ? x[Col_item_id].ToString() : string.Empty,
-                        x[Col_item_site] != null ? x[Col_item_site].ToString() : string.Empty,
-                        x[Col_item_name] != null ? x[Col_item_name].ToString() : string.Empty,
-                        x["comment"] != null ? x["comment"].ToString() : string.Empty,
-                        x[Col_ins_date] != null ? x[Col_ins_date].ToString() : string.Empty,
-                        x[Col_up_date] != null ? x[Col_up_date].ToString() : string.Empty);
+                    select new {
+                        favoriteid = x[Col_id] != null ? x[Col_id].ToString() : string.Empty,
+                        itemid = x[Col_item_id] != null ? x[Col_item_id].ToString() : string.Empty,
+                        itemsite = x[Col_item_site] != null ? x[Col_item_site].ToString() : string.Empty,
+                        itemname = x[Col_item_name] != null ? x[Col_item_name].ToString() : string.Empty,
+                        comment = x["comment"] != null ? x["comment"].ToString() : string.Empty,
+                        insdate = x[Col_ins_date] != null ? x[Col_ins_date].ToString() : string.Empty,
+                        update = x[Col_up_date] != null ? x[Col_up_date].ToString() : string.Empty };
 
                 //別のデータテーブルに格納しなおします。
                 var newmodel = new DataTable();

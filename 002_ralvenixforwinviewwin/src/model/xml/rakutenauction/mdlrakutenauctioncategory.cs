@@ -45,9 +45,9 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                 // Only the genre element is looked up by namespace; its children and their fields
                 // are matched without one.
                 var ddd = apiresponse.Descendants(xns + "AuctionGenreSearch").Elements(Res_Child)
-                                                .Select(c => new bl<string, string>(
-                                                        c.Element(Res_AuctionGenreId) != null ? c.Element(Res_AuctionGenreId).Value : string.Empty,
-                                                        c.Element(Res_AuctionGenreName) != null ? c.Element(Res_AuctionGenreName).Value : string.Empty));
+                                                .Select(c => new {
+                                                        id = c.Element(Res_AuctionGenreId) != null ? c.Element(Res_AuctionGenreId).Value : string.Empty,
+                                                        name = c.Element(Res_AuctionGenreName) != null ? c.Element(Res_AuctionGenreName).Value : string.Empty });
 
                 // Columns are added on every run, so running twice on the same table throws for
                 // duplicate names.

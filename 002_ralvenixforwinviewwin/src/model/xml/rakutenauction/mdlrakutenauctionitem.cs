@@ -16,20 +16,20 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
         {
             get
             {
-                if( this.apirequests.ContainsKey( this.Req_ItemCode ) )
+                if( this.apirequests.ContainsKey( Req_ItemCode ) )
                 {
-                    return this.apirequests[this.Req_ItemCode];
+                    return this.apirequests[Req_ItemCode];
                 }
                 return string.Empty;
             }
             set
             {
                 // An equal value returns early, so IsChangeSelect is set only on a real change.
-                if( this.apirequests.ContainsKey( this.Req_ItemCode ) && this.apirequests[this.Req_ItemCode] == value )
+                if( this.apirequests.ContainsKey( Req_ItemCode ) && this.apirequests[Req_ItemCode] == value )
                     return;
 
                 this.IsChangeSelect = true;
-                this.apirequests[this.Req_ItemCode] = value;
+                this.apirequests[Req_ItemCode] = value;
             }
         }
         
@@ -40,19 +40,19 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
         {
             get
             {
-                if( this.apirequests.ContainsKey( this.Req_Keyword ) )
+                if( this.apirequests.ContainsKey( Req_Keyword ) )
                 {
-                    return this.apirequests[this.Req_Keyword];
+                    return this.apirequests[Req_Keyword];
                 }
                 return string.Empty;
             }
             set
             {
-                if( this.apirequests.ContainsKey( this.Req_Keyword ) && this.apirequests[this.Req_Keyword] == value )
+                if( this.apirequests.ContainsKey( Req_Keyword ) && this.apirequests[Req_Keyword] == value )
                     return;
 
                 this.IsChangeSelect = true;
-                this.apirequests[this.Req_Keyword] = value;
+                this.apirequests[Req_Keyword] = value;
             }
         }
 

@@ -41,23 +41,22 @@ namespace ralvenix.forwin.view.win.model.xml.yahoo
             if (!issuccess) return;
             // Parse errors and a missing sortOrder attribute are thrown while cats is enumerated,
             // and are caught below.
-            IEnumerable<bd<string, string>> cats;
             try
             {
                 XNamespace xns = apiresponse.Root.Name.Namespace;
                 // Children are sorted by their integer sortOrder; a missing or non-numeric
                 // attribute raises an exception and fails the whole load.
-                cats = from c in apiresponse.Descendants(xns + Res_Children).Elements(xns + Res_Child)
+                var cats = from c in apiresponse.Descendants(xns + Res_Children).Elements(xns + Res_Child)
                        orderby int.Parse(c.Attribute(Res_sortOrder).Value)
-                       select new bd<string, string>(
-                       c.Element(xns + Res_Id) != null ? c.Element(xns + Res_Id).Value : string.Empty,
-                       c.Element(xns + Res_Title) != null && c.Element(xns + Res_Title).Element(xns + Res_Short) != null ? c.Element(xns + Res_Title).Element(xns + Res_Short).Value : string.Empty
-                       );
+                       select new {
+                       id = c.Element(xns + Res_Id) != null ? c.Element(xns + Res_Id).Value : string.Empty,
+                       shorttitle = c.Element(xns + Res_Title) != null && c.Element(xns + Res_Title).Element(xns + Res_Short) != null ? c.Element(xns + Res_Title).Element(xns + Res_Short).Value : string.Empty
+                       };
                 // A missing id or short title becomes an empty string, so each row always has both
                 // columns filled.
                 this.model.Columns.Add(Res_Id);
                 this.model.Columns.Add(Res_Short);
-                foreach (bd<string, string> c in cats)
+                foreach (var c in cats)
                 {
                     System.Data.DataRow dr = this.model.NewRow();
                     dr[Res_Id] = c.id;

@@ -46,10 +46,10 @@ namespace ralvenix.forwin.view.win.model.xml.yahooauction
                 var ddd = apiresponse.Descendants(xns + Res_ChildCategory)
                     .OrderBy(c => c.Element(xns + Res_IsLeaf).Value)
                     .ThenBy(c => int.Parse(c.Element(xns + Res_Order).Value))
-                    .Select(c => new bo<string, string, string>(
-                                                        c.Element(xns + Res_CategoryId) != null ? c.Element(xns + Res_CategoryId).Value : string.Empty,
-                                                        c.Element(xns + Res_CategoryName) != null ? c.Element(xns + Res_CategoryName).Value : string.Empty,
-                                                        c.Element(xns + Res_IsLeaf) != null ? c.Element(xns + Res_IsLeaf).Value : string.Empty)
+                    .Select(c => new {
+                                                        categoryid = c.Element(xns + Res_CategoryId) != null ? c.Element(xns + Res_CategoryId).Value : string.Empty,
+                                                        categoryname = c.Element(xns + Res_CategoryName) != null ? c.Element(xns + Res_CategoryName).Value : string.Empty,
+                                                        isleaf = c.Element(xns + Res_IsLeaf) != null ? c.Element(xns + Res_IsLeaf).Value : string.Empty }
                                 );
 
 
