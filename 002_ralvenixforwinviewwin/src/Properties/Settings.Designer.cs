@@ -50,98 +50,98 @@ namespace ralvenix.forwin.view.win.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
         public global::System.Drawing.Size frmmain_panel1_panel4_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel4_size"])); }
             set { this["frmmain_panel1_panel4_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
         public global::System.Drawing.Size frmmain_panel1_panel4_panel5_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel4_panel5_size"])); }
             set { this["frmmain_panel1_panel4_panel5_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
         public global::System.Drawing.Size frmmain_panel1_panel8_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel8_size"])); }
             set { this["frmmain_panel1_panel8_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
         public global::System.Drawing.Size frmmain_panel1_panel8_panel11_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel8_panel11_size"])); }
             set { this["frmmain_panel1_panel8_panel11_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
         public global::System.Drawing.Size frmmain_panel1_panel32_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel32_size"])); }
             set { this["frmmain_panel1_panel32_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
         public global::System.Drawing.Size frmmain_panel1_panel32_panel35_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel32_panel35_size"])); }
             set { this["frmmain_panel1_panel32_panel35_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
         public global::System.Drawing.Size frmmain_panel1_panel15_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel15_size"])); }
             set { this["frmmain_panel1_panel15_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
         public global::System.Drawing.Size frmmain_panel1_panel15_panel18_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel15_panel18_size"])); }
             set { this["frmmain_panel1_panel15_panel18_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
         public global::System.Drawing.Size frmmain_panel1_panel40_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel40_size"])); }
             set { this["frmmain_panel1_panel40_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
         public global::System.Drawing.Size frmmain_panel1_panel40_panel43_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel40_panel43_size"])); }
             set { this["frmmain_panel1_panel40_panel43_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
         public global::System.Drawing.Size frmmain_panel1_panel25_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel25_size"])); }
             set { this["frmmain_panel1_panel25_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
         public global::System.Drawing.Size frmmain_panel1_panel25_panel28_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel25_panel28_size"])); }
             set { this["frmmain_panel1_panel25_panel28_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
         public global::System.Drawing.Size frmmain_panel1_panel47_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel47_size"])); }
             set { this["frmmain_panel1_panel47_size"] = value; }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("200, 560")]
+        [global::System.Configuration.DefaultSettingValueAttribute("200, 300")]
         public global::System.Drawing.Size frmmain_panel1_panel47_panel50_size {
             get { return ((global::System.Drawing.Size)(this["frmmain_panel1_panel47_panel50_size"])); }
             set { this["frmmain_panel1_panel47_panel50_size"] = value; }

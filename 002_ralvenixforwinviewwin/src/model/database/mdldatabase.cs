@@ -105,7 +105,7 @@ namespace ralvenix.forwin.view.win.model.database
         {
             // Both values are read by init right after this call, so an override must set them
             // here; changing them later has no effect on the connection already built.
-            providerinvariantname = "System.Data.SqlServerCe.3.5.arting2";
+            providerinvariantname = "System.Data.SqlServerCe.3.5";
             // The database file sits beside the executable, so the path follows wherever the
             // program is started from rather than the working directory.
             connectionstring = "Data Source="

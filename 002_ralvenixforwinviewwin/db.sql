@@ -1,0 +1,2 @@
+create table db_favorite (id integer primary key autoincrement, item_id nvarchar(255) not null, item_site int not null, item_name nvarchar(1000), comment nvarchar(4000), ins_date datetime, up_date datetime);
+create table db_history (id integer primary key autoincrement, item_id nvarchar(255) not null, item_site int not null, item_name nvarchar(1000), view_count int not null default 1, ins_date datetime, up_date datetime);
