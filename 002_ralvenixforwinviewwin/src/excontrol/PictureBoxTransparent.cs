@@ -53,8 +53,8 @@ namespace ralvenix.forwin.view.win.excontrol
         protected override void OnPaintBackground(
             System.Windows.Forms.PaintEventArgs pevent)
         {
-            // 透過を許可する場合
-            if (this.AllowTransparency && this.BackColor.A != 255)
+            // 透過を許可する場合（親から外された後に届く描画では、透かす親がない）
+            if (this.AllowTransparency && this.BackColor.A != 255 && this.Parent != null)
             {
                 // Order matters here: the parent and the controls behind must be painted first, so
                 // the translucent BackColor and BackgroundImage are blended over them rather than
@@ -205,8 +205,7 @@ namespace ralvenix.forwin.view.win.excontrol
         private void DrawParentWithBackControl(
             System.Windows.Forms.PaintEventArgs pevent)
         {
-            // Assumes the control has a parent; this path runs only during painting inside a
-            // container.
+            // Runs only while the control has a parent; OnPaintBackground checks it.
             this.DrawParentControl(this.Parent, pevent);
 
             // Higher indexes in Controls are further back in z-order. Walking from the last index
