@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ralvenix.forwin.view.win.form;
+using ralvenix.forwin.view.win.usercontrol;
+using ralvenix.forwin.view.win.viewmodel.assembly;
+using ralvenix.forwin.view.win.viewmodel.config;
+using ralvenix.forwin.view.win.viewmodel.sites;
+using Xunit;
+
+public class ControlTests
+{
+    static T Find<T>(Control owner, string name) where T : Control
+    {
+        return (T)owner.Controls.Find(name, true).Single();
+    }
+
+    static void Search(vmsites vm, Action start)
+    {
+        bool done = false;
+        vmsites.GetEventHandlerAfter handler = (s, dt) => done = true;
+        vm.GetItemsAfter += handler;
+        start();
+        Host.Pump(() => done);
+        vm.GetItemsAfter -= handler;
+    }
+
+    [Fact]
+    public void RakutenFilterHandsItsCheckedValuesToTheViewModel()
+    {
+        Host.Start();
+        var vm = new vmrakuten();
+        var filter = new ucsearchfilterrakuten() { VM = vm };
+        Assert.False(Find<CheckBox>(filter, "checkBox16").Visible);
+        Find<CheckBox>(filter, "checkBox2").Checked = true;
+        Find<NumericUpDown>(filter, "numericUpDown1").Value = 1000;
+        Find<TextBox>(filter, "textBox16").Text = "ミラーレス";
+        Search(vm, () => filter.ExecSearch("camera"));
+        Assert.Equal("camera", vm.Items_Keyword);
+        Assert.Equal("1000", vm.Items_MinPrice);
+        Assert.Equal(string.Empty, vm.Items_NgKeyword);
+        Assert.True(vm.IsSuccess, vm.Msg);
+    }
+
+    [Fact]
+    public void YahooFilterHandsJanAndShippingToTheViewModel()
+    {
+        Host.Start();
+        var vm = new vmyahoo();
+        var filter = new ucsearchfilteryahoo() { VM = vm };
+        Find<CheckBox>(filter, "checkBox16").Checked = true;
+        Find<TextBox>(filter, "textBox11").Text = "4900000000300";
+        Find<CheckBox>(filter, "checkBox7").Checked = true;
+        Search(vm, () => filter.ExecSearch(string.Empty));
+        Assert.Equal("4900000000300", vm.Items_Jan);
+        Assert.True(vm.Items_Shipping);
+    }
+
+    [Fact]
+    public void ListRaisesClickItemAndChangeFavoriteAndTheCountShowsTheTotal()
+    {
+        Host.Start();
+        var vm = new vmyahoo() { Items_Keyword = "camera" };
+        var list = new ucsearchlistyahoo() { VM = vm, Dock = DockStyle.Fill };
+        var count = new ucsearchcount() { VM = vm, Dock = DockStyle.Bottom };
+        var form = new Form();
+        form.Controls.Add(list);
+        form.Controls.Add(count);
+        form.Show();
+        Search(vm, () => vm.GetItems(null));
+        Assert.Equal("検索結果：2件", Find<Label>(count, "label1").Text);
+
+        var grid = Find<DataGridView>(list, "dataGridView1");
+        var click = typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance);
+        DataRow clicked = null;
+        List<DataRow> changed = null;
+        list.ClickItem += dr => clicked = dr;
+        list.ChangeFavorite += drs => changed = drs;
+        click.Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["Column2"].Index, 1) });
+        Assert.Equal("y013", clicked["itemid"]);
+
+        int fav = grid.Columns["Column8"].Index;
+        grid.CurrentCell = grid.Rows[0].Cells[fav];
+        grid.BeginEdit(false);
+        ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
+        grid.NotifyCurrentCellDirty(true);
+        click.Invoke(grid, new object[] { new DataGridViewCellEventArgs(fav, 0) });
+        Assert.True((bool)changed.Single()["isfavorite"]);
+        form.Close();
+    }
+
+    [Fact]
+    public void OptionsDialogSavesAHeaderColourAndRaisesChangeHeaderOnly()
+    {
+        var vm = new vmoption();
+        var frm = new frmoption() { VM = vm };
+        frm.Show();
+        var raised = new List<string>();
+        frm.ChangeHeader += () => raised.Add("header");
+        frm.ChangeList += () => raised.Add("list");
+        Color colour = vm.HeaderForeColor.ToArgb() == Color.Yellow.ToArgb() ? Color.Orange : Color.Yellow;
+        vm.HeaderForeColor = colour;
+        Find<Button>(frm, "button1").PerformClick();
+        Assert.Equal(new[] { "header" }, raised);
+        Assert.Equal(colour.ToArgb(), new vmoption().HeaderForeColor.ToArgb());
+    }
+
+    [Fact]
+    public void VersionDialogShowsTheAssemblyVersion()
+    {
+        var frm = new frmversion() { VMASS = new vmassembly() };
+        frm.Show();
+        Assert.Equal("バージョン " + typeof(frmversion).Assembly.GetName().Version, Find<Label>(frm, "label2").Text);
+        frm.Close();
+    }
+
+    [Fact]
+    public void ItemPageRecordsHistoryAndItsMenuTogglesTheFavourite()
+    {
+        Host.Start();
+        var vm = new vmamazonjp() { Items_Keyword = "camera" };
+        Search(vm, () => vm.GetItems(null));
+        string url = null;
+        vm.GetItemAfter += (s, u) => url = u;
+        vm.Item_ItemId = "a002";
+        vm.GetItem();
+
+        var detail = new ucdetail() { VM = vm, ItemId = "a002" };
+        List<DataRow> history = null, favorite = null;
+        detail.ChangeHistory += drs => history = drs;
+        detail.ChangeFavorite += drs => favorite = drs;
+        detail.NavigateUrl = url;
+        Assert.Equal("a002", history.Single()["itemid"]);
+        Assert.True((bool)history.Single()["ishistory"]);
+
+        bool before = vm.IsFavorite(url);
+        detail.Menu.Items[0].PerformClick();
+        Assert.Equal("a002", favorite.Single()["itemid"]);
+        Assert.Equal(!before, (bool)favorite.Single()["isfavorite"]);
+    }
+}
