@@ -6,6 +6,8 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// Starts the relay stand-in once for the test run and points the program's HTTP proxy at it;
 /// pumps window messages so the view models' UI-thread continuations run.
