@@ -15,7 +15,6 @@ namespace ralvenix.forwin.view.win.usercontrol
         #region 定数
 
         protected const string Items_Col_IsFavorite = "isfavorite";
-        protected const string Items_Col_IsHistory = "ishistory";
         protected const string Items_Col_Name = "name";
 
         #endregion
@@ -57,11 +56,8 @@ namespace ralvenix.forwin.view.win.usercontrol
                 if (string.IsNullOrEmpty(value)) return;
                 this.webBrowser1.Navigate(value);
                 DataRow dr = (this.vm == null) ? null : this.vm.GetItemRow(value);
-                if (dr != null && this.ChangeHistory != null)
-                {
-                    dr[Items_Col_IsHistory] = true;
-                    this.ChangeHistory(new List<DataRow>() { dr });
-                }
+                // The item row's ishistory is always true, so the history records the view.
+                if (dr != null && this.ChangeHistory != null) this.ChangeHistory(new List<DataRow>() { dr });
             }
         }
 
