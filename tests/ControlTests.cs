@@ -19,16 +19,6 @@ public class ControlTests
         return (T)owner.Controls.Find(name, true).Single();
     }
 
-    static void Search(vmsites vm, Action start)
-    {
-        bool done = false;
-        vmsites.GetEventHandlerAfter handler = (s, dt) => done = true;
-        vm.GetItemsAfter += handler;
-        start();
-        Host.Pump(() => done);
-        vm.GetItemsAfter -= handler;
-    }
-
     [Fact]
     public void RakutenFilterHandsItsCheckedValuesToTheViewModel()
     {
@@ -39,7 +29,7 @@ public class ControlTests
         Find<CheckBox>(filter, "checkBox2").Checked = true;
         Find<NumericUpDown>(filter, "numericUpDown1").Value = 1000;
         Find<TextBox>(filter, "textBox16").Text = "ミラーレス";
-        Search(vm, () => filter.ExecSearch("camera"));
+        Host.Fetch(vm, () => filter.ExecSearch("camera"));
         Assert.Equal("camera", vm.Items_Keyword);
         Assert.Equal("1000", vm.Items_MinPrice);
         Assert.Equal(string.Empty, vm.Items_NgKeyword);
@@ -55,7 +45,7 @@ public class ControlTests
         Find<CheckBox>(filter, "checkBox16").Checked = true;
         Find<TextBox>(filter, "textBox11").Text = "4900000000300";
         Find<CheckBox>(filter, "checkBox7").Checked = true;
-        Search(vm, () => filter.ExecSearch(string.Empty));
+        Host.Fetch(vm, () => filter.ExecSearch(string.Empty));
         Assert.Equal("4900000000300", vm.Items_Jan);
         Assert.True(vm.Items_Shipping);
     }
@@ -71,7 +61,7 @@ public class ControlTests
         form.Controls.Add(list);
         form.Controls.Add(count);
         form.Show();
-        Search(vm, () => vm.GetItems(null));
+        Host.Fetch(vm, () => vm.GetItems(null));
         Assert.Equal("検索結果：2件", Find<Label>(count, "label1").Text);
 
         var grid = Find<DataGridView>(list, "dataGridView1");
@@ -123,7 +113,7 @@ public class ControlTests
     {
         Host.Start();
         var vm = new vmamazonjp() { Items_Keyword = "camera" };
-        Search(vm, () => vm.GetItems(null));
+        Host.Fetch(vm, () => vm.GetItems(null));
         string url = null;
         vm.GetItemAfter += (s, u) => url = u;
         vm.Item_ItemId = "a002";

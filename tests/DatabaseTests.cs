@@ -10,14 +10,7 @@ public class DatabaseTests
 {
     static DataTable List(vmsites vm)
     {
-        DataTable got = null;
-        bool done = false;
-        vmsites.GetEventHandlerAfter handler = (s, dt) => { got = dt; done = true; };
-        vm.GetItemsAfter += handler;
-        vm.GetItemsAgain(null);
-        Host.Pump(() => done);
-        vm.GetItemsAfter -= handler;
-        return got;
+        return Host.Fetch(vm, () => vm.GetItemsAgain(null));
     }
 
     static void Fresh()

@@ -51,6 +51,21 @@ static class Host
         }
     }
 
+    /// <summary>
+    /// Starts a fetch of the view model and pumps messages until its GetItemsAfter hands over the table.
+    /// </summary>
+    public static System.Data.DataTable Fetch(ralvenix.forwin.view.win.viewmodel.sites.vmsites vm, Action start)
+    {
+        System.Data.DataTable got = null;
+        bool done = false;
+        ralvenix.forwin.view.win.viewmodel.sites.vmsites.GetEventHandlerAfter handler = (s, dt) => { got = dt; done = true; };
+        vm.GetItemsAfter += handler;
+        start();
+        Pump(() => done);
+        vm.GetItemsAfter -= handler;
+        return got;
+    }
+
     public static void Pump(Func<bool> done)
     {
         var end = DateTime.Now.AddSeconds(30);

@@ -7,14 +7,7 @@ public class SiteTests
 {
     public static DataTable Fetch(vmsites vm)
     {
-        DataTable got = null;
-        bool done = false;
-        vmsites.GetEventHandlerAfter handler = (s, dt) => { got = dt; done = true; };
-        vm.GetItemsAfter += handler;
-        vm.GetItems(null);
-        Host.Pump(() => done);
-        vm.GetItemsAfter -= handler;
-        return got;
+        return Host.Fetch(vm, () => vm.GetItems(null));
     }
 
     static string[] Names(DataTable dt)
