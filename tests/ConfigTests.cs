@@ -51,14 +51,15 @@ public class ConfigTests
     [Fact]
     public void UtilLogWritesNormalWarnAndErrorLines()
     {
-        new utillog().WriteNormalLog("n-line");
-        new utillog().WriteWarnLog("w-line");
-        new utillog().WriteErrLog("e-line");
+        string run = Guid.NewGuid().ToString("N");
+        new utillog().WriteNormalLog("n-line " + run);
+        new utillog().WriteWarnLog("w-line " + run);
+        new utillog().WriteErrLog("e-line " + run);
         string file = Path.Combine(System.Windows.Forms.Application.StartupPath,
             System.Diagnostics.Process.GetCurrentProcess().ProcessName + "_" + DateTime.Today.ToString("yyyyMMdd") + ".log");
         string text = File.ReadAllText(file);
-        Assert.Contains("\tnormal\tn-line", text);
-        Assert.Contains("\twarn\tw-line", text);
-        Assert.Contains("\terror\te-line", text);
+        Assert.Contains("\tnormal\tn-line " + run, text);
+        Assert.Contains("\twarn\tw-line " + run, text);
+        Assert.Contains("\terror\te-line " + run, text);
     }
 }

@@ -100,12 +100,55 @@ public class ControlTests
     }
 
     [Fact]
-    public void VersionDialogShowsTheAssemblyVersion()
+    public void VersionDialogShowsTheAssemblyVersionAndTheLatestOne()
     {
-        var frm = new frmversion() { VMASS = new vmassembly() };
+        Host.Start();
+        var frm = new frmversion() { VMASS = new vmassembly(), VMFW = new vmforwin() };
         frm.Show();
-        Assert.Equal("バージョン " + typeof(frmversion).Assembly.GetName().Version, Find<Label>(frm, "label2").Text);
+        Assert.Equal("ralvenix for win のバージョン情報", frm.Text);
+        Assert.Equal("バージョン 1.0.0.0", Find<Label>(frm, "label2").Text);
+        Assert.Contains("最新バージョン 1.1.0.0", Find<TextBox>(frm, "textBox1").Text);
         frm.Close();
+    }
+
+    [Fact]
+    public void OneMoveOfAPagerFetchesThatPageOnceAndBothPagersFollow()
+    {
+        Host.Start();
+        var vm = new vmamazonjp();
+        var top = new ucsearchpage() { VMOpt = new vmoption(), VM = vm, Dock = DockStyle.Top };
+        var bottom = new ucsearchpage() { VMOpt = new vmoption(), VM = vm, Dock = DockStyle.Bottom };
+        var count = new ucsearchcount() { VM = vm, Dock = DockStyle.Fill };
+        var form = new Form();
+        form.Controls.AddRange(new Control[] { count, top, bottom });
+        form.Show();
+        Host.Fetch(vm, () => vm.GetItems(null));
+        int requests = 0;
+        vm.GetItemsBefore += (s, c) => requests++;
+        Host.Fetch(vm, () => Find<BindingNavigator>(top, "bindingNavigator1").MoveNextItem.PerformClick());
+        Host.Pump(() => !vm.IsActiveGetItems);
+        Assert.Equal(1, requests);
+        Assert.True(vm.IsSuccess, vm.Msg);
+        Assert.Equal("検索結果：14件", Find<Label>(count, "label1").Text);
+        Assert.All(new[] { top, bottom }, p => Assert.Equal(new[] { "2", "of 2" },
+            new[] { "bindingNavigatorPositionItem", "bindingNavigatorCountItem" }.Select(n => Find<BindingNavigator>(p, "bindingNavigator1").Items[n].Text)));
+        form.Close();
+    }
+
+    [Fact]
+    public void AmazonFilterSendsNoFieldThatTheSearchIndexHides()
+    {
+        Host.Start();
+        var vm = new vmamazonjp() { Items_SearchIndex = "Books" };
+        var filter = new ucsearchfilteramazonjp() { VM = vm };
+        Find<CheckBox>(filter, "checkBox10").Checked = true;
+        Find<TextBox>(filter, "textBox5").Text = "person1";
+        Assert.Equal(2, Host.Fetch(vm, () => filter.ExecSearch(string.Empty)).Rows.Count);
+
+        vm.Items_SearchIndex = "Electronics";
+        Host.Fetch(vm, () => filter.ExecSearch(string.Empty));
+        Assert.Equal(string.Empty, vm.Items_Author);
+        Assert.Equal(8, vm.Items_TotalCount);
     }
 
     [Fact]

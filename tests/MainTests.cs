@@ -1,8 +1,10 @@
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ralvenix.forwin.view.win.form;
 using ralvenix.forwin.view.win.usercontrol;
+using ralvenix.forwin.view.win.viewmodel.config;
 using Xunit;
 
 [Collection("database")]
@@ -52,5 +54,26 @@ public class MainTests
         Assert.Equal(2, Field<TabControl>(next, "tabControl1").SelectedIndex);
         Assert.Equal("camera", Field<ucsearchkeyword>(next, "ucsearchkeyword1").Controls.Find("comboBox1", true).Single().Text);
         next.Close();
+    }
+
+    [Fact]
+    public void SavedListOptionsAreAppliedToTheListsAtStart()
+    {
+        var opt = new vmoption() { ListBackgroundColor = Color.Yellow, ListRowTemplateHeight = 40 };
+        opt.SaveConfig();
+        try
+        {
+            var frm = Open();
+            var grid = Field<Control>(frm, "ucsearchlist1").Controls.Find("dataGridView1", true).OfType<DataGridView>().Single();
+            Assert.Equal(Color.Yellow.ToArgb(), grid.BackgroundColor.ToArgb());
+            Assert.Equal(40, grid.RowTemplate.Height);
+            frm.Close();
+        }
+        finally
+        {
+            opt.ListBackgroundColor = opt.ListBackgroundColorDefault;
+            opt.ListRowTemplateHeight = opt.ListRowTemplateHeightDefault;
+            opt.SaveConfig();
+        }
     }
 }

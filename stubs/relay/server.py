@@ -4,8 +4,8 @@
 It is an HTTP proxy on 127.0.0.1: the program reaches it through its HTTP proxy setting
 (http_proxy=http://127.0.0.1:PORT), so the program's own URLs stay as they are. Every answer is
 computed from the request over catalog.json: site configs, category children, and item searches
-(keyword with and/or, category, price range, flags and ids, sort, page, totals). Item images are
-small PNGs made on the fly; item pages are plain HTML.
+(keyword with and/or, category and search index, price ranges, flags, lists and ids, sort, page,
+totals). Item images are small PNGs made on the fly; item pages are plain HTML.
 Usage: python3 server.py [port]   (default 8642)
 """
 import json, os, struct, sys, zlib, hashlib
@@ -16,27 +16,37 @@ from xml.sax.saxutils import escape
 CATALOG = json.load(open(os.path.join(os.path.dirname(os.path.abspath(__file__)), 'catalog.json'), encoding='utf-8'))
 NOMATCH = '<error>該当する商品がありません。</error>'
 
-# request key -> (kind, item field) per shop; kinds: kw, andor, ng, cat, min, max, flag, eq
+# condition lists: '1' new, '2' used
+USED = ('used', {'1': False, '2': True})
+# request key -> (kind, item field) per shop; kinds: kw, andor, ng, cat, index, min, max, flag, eq,
+# in (list field; ALL or 1 = any), atleast, types (comma list of typeN flags), minbuy and maxbuy (buy-now price),
+# tri ((flag, {value: flag wanted})); adult items only with ReqEnableAdult=1
 KEYS = {
     'amazon': {'ReqISKeywords': ('kw', None), 'ReqISTitle': ('kw', None), 'ReqISBrowseNode': ('cat', None), 'ReqISMinimumPrice': ('min', None), 'ReqISMaximumPrice': ('max', None),
                'ReqISBrand': ('eq', 'brand'), 'ReqISManufacturer': ('eq', 'brand'), 'ReqISAuthor': ('eq', 'person'), 'ReqISArtist': ('eq', 'person'), 'ReqISActor': ('eq', 'person'),
-               'ReqISDirector': ('eq', 'person'), 'ReqISPublisher': ('eq', 'brand')},
+               'ReqISDirector': ('eq', 'person'), 'ReqISPublisher': ('eq', 'brand'), 'ReqISSearchIndex': ('index', None)},
     'yahoo': {'ReqQuery': ('kw', None), 'ReqType': ('andor', 'any'), 'ReqCategoryId': ('cat', None), 'ReqPriceFrom': ('min', None), 'ReqPriceTo': ('max', None),
               'ReqStoreId': ('eq', 'shop'), 'ReqJan': ('eq', 'jan'), 'ReqIsbn': ('eq', 'isbn'), 'ReqProductId': ('eq', 'product'), 'ReqPersonId': ('eq', 'person'),
               'ReqBrandId': ('eq', 'brand'), 'ReqAvailability': ('flag', 'instock'), 'ReqShipping': ('flag', 'freeshipping'), 'ReqDiscount': ('flag', 'discount')},
     'rakuten': {'ReqKeyword': ('kw', None), 'ReqOrFlag': ('andor', '1'), 'ReqNgKeyword': ('ng', None), 'ReqGenreId': ('cat', None), 'ReqMinPrice': ('min', None),
                 'ReqMaxPrice': ('max', None), 'ReqShopCode': ('eq', 'shop'), 'ReqAvailability': ('flag', 'instock'), 'ReqPostageFlag': ('flag', 'freeshipping'),
-                'ReqImageFlag': ('flag', 'image'), 'ReqCreditCardFlag': ('flag', 'creditcard')},
+                'ReqImageFlag': ('flag', 'image'), 'ReqCreditCardFlag': ('flag', 'creditcard'), 'ReqPurchaseType': ('eq', 'purchasetype'),
+                'ReqPointRate': ('atleast', 'pointrate'), 'ReqAsurakuArea': ('in', 'asuraku'), 'ReqShipOverseasArea': ('in', 'overseas')},
     'yahooauction': {'ReqQuery': ('kw', None), 'ReqType': ('andor', 'or'), 'ReqCategory': ('cat', None), 'ReqAucMinPrice': ('min', None), 'ReqAucMaxPrice': ('max', None),
                      'ReqSellerId': ('eq', 'seller'), 'ReqFreeShipping': ('flag', 'freeshipping'), 'ReqBuyNow': ('flag', 'buynow'), 'ReqThumbnail': ('flag', 'image'),
                      'ReqNew': ('flag', 'new'), 'ReqEasyPayment': ('flag', 'easypayment'), 'ReqYbank': ('flag', 'ybank'), 'ReqWrappingIcon': ('flag', 'wrapping'),
-                     'ReqAttn': ('flag', 'attn'), 'ReqEnglish': ('flag', 'english'), 'ReqPoint': ('flag', 'point'), 'ReqOffer': ('flag', 'offer')},
+                     'ReqAttn': ('flag', 'attn'), 'ReqEnglish': ('flag', 'english'), 'ReqPoint': ('flag', 'point'), 'ReqOffer': ('flag', 'offer'),
+                     'ReqStore': ('tri', ('type1', {'1': True, '2': False})), 'ReqItemStatus': ('tri', USED), 'ReqLocCd': ('eq', 'loccd'), 'ReqGiftIcon': ('flag', 'gift'),
+                     'ReqAucMinBidorBuyPrice': ('minbuy', None), 'ReqAucMaxBidorBuyPrice': ('maxbuy', None)},
     'rakutenauction': {'ReqKeyword': ('kw', None), 'ReqOrFlag': ('andor', '1'), 'ReqNgKeyword': ('ng', None), 'ReqAuctionGenreId': ('cat', None), 'ReqMinItemPrice': ('min', None),
                        'ReqMaxItemPrice': ('max', None), 'ReqBlowFlag': ('flag', 'buynow'), 'ReqPostageFreeFlag': ('flag', 'freeshipping'), 'ReqImageFlag': ('flag', 'image'),
-                       'ReqY1StartFlag': ('flag', 'y1start'), 'ReqAnonymityFlag': ('flag', 'anonymity'), 'ReqClosedFlag': ('flag', 'closed')},
+                       'ReqY1StartFlag': ('flag', 'y1start'), 'ReqAnonymityFlag': ('flag', 'anonymity'), 'ReqClosedFlag': ('flag', 'closed'),
+                       'ReqNewFlag': ('tri', USED), 'ReqBidStatus': ('atleast', 'bids'), 'ReqItemType': ('types', None), 'ReqMinBlowPrice': ('minbuy', None),
+                       'ReqMaxBlowPrice': ('maxbuy', None)},
 }
+# sort key -> item value; a score is best at rank 1, so it is the negative rank
 SORTFIELDS = {'price': 'price', 'itemPrice': 'price', 'cbids': 'price', 'salesrank': 'rank', 'review_count': 'reviews', 'reviewCount': 'reviews',
-              'end': 'date', 'endTime': 'date', 'bids': 'bids', 'score': 'rank'}
+              'end': 'date', 'endTime': 'date', 'bids': 'bids', 'score': lambda i: -i['rank']}
 PATHS = {'/forwin/api2.aspx': 'forwin', '/amazon/api.aspx': 'amazon', '/yahooshopping/api.aspx': 'yahoo', '/yahooauctions/api2.aspx': 'yahooauction',
          '/rakutenichiba/api.aspx': 'rakuten', '/rakutenauction/api2.aspx': 'rakutenauction'}
 
@@ -102,6 +112,8 @@ def category(shop, q):
 
 
 def matches(shop, item, q):
+    if 'adult' in item['flags'] and q.get('ReqEnableAdult') != '1':
+        return False
     words, anyword = [], False
     for key, value in q.items():
         kind, field = KEYS[shop].get(key, (None, None))
@@ -121,6 +133,20 @@ def matches(shop, item, q):
             return False
         elif kind == 'eq' and item[field] != value:
             return False
+        elif kind == 'index' and value not in ('', 'All') and not any(
+                item['category'] in subtree(shop, c['id']) for c in CATALOG[shop]['categories'] if c['index'] == value):
+            return False
+        elif kind == 'tri' and value in field[1] and (field[0] in item['flags']) != field[1][value]:
+            return False
+        elif kind == 'in' and value and not (item[field] if value in ('ALL', '1') else value in item[field]):
+            return False
+        elif kind == 'atleast' and value.isdigit() and item[field] < int(value):
+            return False
+        elif kind == 'types' and value and not any('type' + t in item['flags'] for t in value.split(',')):
+            return False
+        elif kind in ('minbuy', 'maxbuy') and value.isdigit() and ('buynow' not in item['flags'] or (
+                item['price'] * 2 < int(value) if kind == 'minbuy' else item['price'] * 2 > int(value))):
+            return False
     if words:
         hits = [w in item['name'] for w in words]
         return any(hits) if anyword else all(hits)
@@ -129,11 +155,11 @@ def matches(shop, item, q):
 
 def search(shop, q):
     found = [i for i in CATALOG[shop]['items'] if matches(shop, i, q)]
-    sort = q.get('ReqSort', '')
+    sort = q.get('ReqISSort') or q.get('ReqSort', '')
     desc = sort.startswith('-') or q.get('ReqOrder') == 'd'
     field = SORTFIELDS.get(sort.lstrip('+-'))
     if field:
-        found.sort(key=lambda i: i[field], reverse=desc)
+        found.sort(key=field if callable(field) else lambda i: i[field], reverse=desc)
     hits = int(q.get('ReqHits') or {'amazon': 10, 'yahoo': 20, 'yahooauction': 50}.get(shop, 30))
     if shop == 'yahoo':
         start = int(q.get('ReqOffset') or 0)
@@ -175,7 +201,7 @@ def items(shop, q):
         rows = ''.join('<Item>%s%s%s%s%s%s%s<Option>%s%s</Option></Item>' % (
             el('AuctionID', i['id']), el('Title', i['name']), el('Image', image(shop, i)), el('CurrentPrice', i['price']),
             el('BidOrBuy', i['price'] * 2 if has(i, 'buynow') else 0), el('Bids', i['bids']), el('EndTime', i['date']),
-            ''.join(el(name, '1' if has(i, f) else '') for name, f in icons), el('GiftIcon', image(shop, i) if has(i, 'offer') else '')) for i in page)
+            ''.join(el(name, '1' if has(i, f) else '') for name, f in icons), el('GiftIcon', image(shop, i) if has(i, 'gift') else '')) for i in page)
         return '<ResultSet xmlns="urn:stub:auc" totalResultsAvailable="%d"><Result>%s</Result></ResultSet>' % (len(found), rows)
     if shop == 'rakuten':
         rows = ''.join('<Item>%s%s%s%s%s%s%s%s%s</Item>' % (

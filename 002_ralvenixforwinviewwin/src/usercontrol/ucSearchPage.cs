@@ -135,6 +135,8 @@ namespace ralvenix.forwin.view.win.usercontrol
         /// <param name="e">送信データ</param>
         private void BindingSource_CurrentChanged(object sender, EventArgs e)
         {
+            // Mono raises CurrentChanged twice for one move; only one fetch may run at a time.
+            if (vm.IsActiveGetItems) return;
             // The flag makes getitemsbefore send the new position as the page number;
             // getitemsafter resets it.
             ispagechange = true;

@@ -6,8 +6,8 @@ namespace ralvenix.forwin.view.win.usercontrol
 {
     /// <summary>
     /// 検索条件の基底クラス。全サイト共通の入力コントロールを持ち、サブクラスが initvm で
-    /// 使うものを表示して Tag に true を入れます。検索前に、Tag が true のものを
-    /// ビューモデルの Items_* に渡します。
+    /// 使うものを表示して Tag に true を入れます。検索前に、Tag が true のものの値を、
+    /// それ以外は空を、ビューモデルの Items_* に渡します。
     /// </summary>
     public partial class ucsearchfilter : ucsearch
     {
@@ -126,13 +126,12 @@ namespace ralvenix.forwin.view.win.usercontrol
         }
 
         /// <summary>
-        /// 使っている条件だけを渡します。チェックがなければ空文字です。
+        /// 使っている条件だけを渡します。使っていないかチェックがなければ空文字です。
         /// </summary>
         protected void settext(CheckBox cb, Control input, Action<string> set)
         {
-            if (!(cb.Tag is bool) || !(bool)cb.Tag) return;
             string value = string.Empty;
-            if (cb.Checked)
+            if (cb.Checked && cb.Tag is bool && (bool)cb.Tag)
             {
                 if (input is NumericUpDown) value = ((NumericUpDown)input).Value.ToString("0");
                 else if (input is ComboBox) value = (((ComboBox)input).SelectedValue ?? string.Empty).ToString();
@@ -143,8 +142,7 @@ namespace ralvenix.forwin.view.win.usercontrol
 
         protected void setflag(CheckBox cb, Action<bool> set)
         {
-            if (!(cb.Tag is bool) || !(bool)cb.Tag) return;
-            set(cb.Checked);
+            set(cb.Checked && cb.Tag is bool && (bool)cb.Tag);
         }
     }
 }

@@ -102,6 +102,12 @@ namespace ralvenix.forwin.view.win.usercontrol
             this.timer1.Enabled = this.istimer;
         }
 
+        protected override void initvm()
+        {
+            base.initvm();
+            this.SetLayout();
+        }
+
         protected override void getitemsafter(object sender, DataTable dt)
         {
             base.getitemsafter(sender, dt);
