@@ -1771,7 +1771,7 @@ namespace ralvenix.forwin.view.win.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("22")]
+        [global::System.Configuration.DefaultSettingValueAttribute("80")]
         public int option_listrowtemplateheight {
             get { return ((int)(this["option_listrowtemplateheight"])); }
             set { this["option_listrowtemplateheight"] = value; }
