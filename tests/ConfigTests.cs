@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 using ralvenix.forwin.view.win.util;
 using ralvenix.forwin.view.win.viewmodel.config;
 using Xunit;
@@ -31,6 +33,18 @@ public class ConfigTests
         Assert.True(opt.IsSuccess, opt.Msg);
         Assert.Equal(Color.DarkGreen.ToArgb(), opt.HeaderBackColor.ToArgb());
         Assert.Equal("camera", frm.YahooKeyword);
+
+        var xd = XDocument.Load(file);
+        foreach (var item in xd.Descendants("item").Where(x => (string)x.Attribute("name") == "HeaderBackColor" || (string)x.Attribute("name") == "CategoryTreeFont"))
+        {
+            item.Elements("value").Remove();
+        }
+        xd.Save(file);
+        opt.FilePath = file;
+        opt.ImportConfig();
+        Assert.True(opt.IsSuccess, opt.Msg);
+        Assert.Equal(Color.DarkGreen.ToArgb(), opt.HeaderBackColor.ToArgb());
+        Assert.NotNull(opt.CategoryTreeFont);
     }
 
     [Fact]

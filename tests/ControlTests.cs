@@ -152,6 +152,25 @@ public class ControlTests
     }
 
     [Fact]
+    public void SortAndCategoryTakeTheAttachedModelAtOnceAndOnlyOnce()
+    {
+        Host.Start();
+        var vm = new vmamazonjp() { Items_SearchIndex = "Books", SiteConfig_SearchIndex = "Books" };
+        var sort = new ucsearchsort() { VM = vm };
+        var tree = new ucsearchcategory();
+        var form = new Form();
+        form.Controls.AddRange(new Control[] { sort, tree });
+        form.Show();
+        Assert.NotEqual(0, Find<ComboBox>(sort, "comboBox1").Items.Count);
+        tree.VM = vm;
+        tree.VM = vm;
+        var roots = Find<TreeView>(tree, "treeView1").Nodes;
+        Assert.Single(roots);
+        Assert.Equal(2, roots[0].Nodes.Count);
+        form.Close();
+    }
+
+    [Fact]
     public void ItemPageRecordsHistoryAndItsMenuTogglesTheFavourite()
     {
         Host.Start();

@@ -60,6 +60,21 @@ public class DataTests
     }
 
     [Fact]
+    public void FailingCommandsCloseTheAutoOpenedConnection()
+    {
+        var con = new DtConnection() { ProviderInvariantName = "Mono.Data.Sqlite", ConnectionString = newdb() };
+        command(con, "CREATE TABLE t (id INTEGER PRIMARY KEY)").ExecuteNonQuery();
+        command(con, "INSERT INTO t VALUES (1)").ExecuteNonQuery();
+
+        Assert.Throws<DtCommandExecuteNonQueryException>(() => command(con, "INSERT INTO t VALUES (1)").ExecuteNonQuery());
+        Assert.Equal(ConnectionState.Closed, con.DbCon.State);
+        Assert.Throws<DtCommandExecuteScalarException>(() => command(con, "SELECT id FROM missing").ExecuteScalar());
+        Assert.Equal(ConnectionState.Closed, con.DbCon.State);
+        Assert.Throws<DtCommandExecuteReaderException>(() => command(con, "SELECT id FROM missing").ExecuteReader());
+        Assert.Equal(ConnectionState.Closed, con.DbCon.State);
+    }
+
+    [Fact]
     public void UnknownProviderSurfacesAsGetFactoryException()
     {
         var con = new DtConnection();

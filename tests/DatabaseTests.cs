@@ -2,6 +2,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using ralvenix.forwin.view.win.usercontrol;
 using ralvenix.forwin.view.win.viewmodel.sites;
 using Xunit;
 
@@ -76,6 +77,27 @@ public class DatabaseTests
     }
 
     [Fact]
+    public void ACommentEditedInTheSortedFavouritesListGoesToThatFavourite()
+    {
+        Fresh();
+        var fav = new vmfavorite();
+        AddFavorite(fav, "a001", "1", "a pc");
+        AddFavorite(fav, "y002", "2", "b camera");
+        var list = new ucsearchlistfavorite() { VM = fav, Dock = DockStyle.Fill };
+        var form = new Form();
+        form.Controls.Add(list);
+        form.Show();
+        List(fav);
+        var grid = (DataGridView)list.Controls.Find("dataGridView1", true).Single();
+        grid.Sort(grid.Columns["Column2"], System.ComponentModel.ListSortDirection.Descending);
+        grid.Rows[0].Cells["Column9"].Value = "for dad";
+        form.Close();
+
+        fav.Items_Keyword = "dad";
+        Assert.Equal("y002", List(fav).Rows.Cast<DataRow>().Single()["itemid"]);
+    }
+
+    [Fact]
     public void HistoryCountsViewsAndIsListedFilteredAndRemoved()
     {
         Fresh();
@@ -97,6 +119,9 @@ public class DatabaseTests
         his.Items_ViewCountMin = "2";
         Assert.Single(List(his).Rows);
         his.Items_ViewCountMin = string.Empty;
+        his.Items_Keyword = "\u3000 ";
+        Assert.Equal(2, List(his).Rows.Count);
+        his.Items_Keyword = string.Empty;
 
         his.History_Id = string.Empty;
         his.History_ItemId = "r001";

@@ -101,6 +101,24 @@ public class SiteTests
         Assert.Equal("該当する商品がありません。", vm.Msg);
     }
 
+    class BrokenYahooAuction : vmyahooauction
+    {
+        protected override DataTable getitems() { throw new System.Net.WebException("relay down"); }
+    }
+
+    [Fact]
+    public void AFetchThatThrowsStillEndsWithAFailedResult()
+    {
+        Host.Start();
+        var vm = new BrokenYahooAuction();
+        bool after = false;
+        vm.GetItemsAfter += (s, dt) => after = true;
+        Assert.Null(Host.Fetch(vm, () => vm.GetItems(null)));
+        Assert.True(after);
+        Assert.False(vm.IsSuccess);
+        Assert.Equal("relay down", vm.Msg);
+    }
+
     [Fact]
     public void CategoryExpansionLoadsChildrenAndLeaves()
     {

@@ -741,11 +741,11 @@ namespace ralvenix.forwin.view.win.form
             string newver = vmfw.Version;
             bool isver = false;
 
-            // An empty or null version from vmfw means no notice is shown. A non-empty string that
-            // Version cannot parse throws here.
-            if (!string.IsNullOrEmpty(newver))
+            // An empty or null version from vmfw, or one that Version cannot parse, means no
+            // notice is shown.
+            Version vnew;
+            if (Version.TryParse(newver, out vnew))
             {
-                Version vnew = new Version(newver);
                 Version vver = new Version(vmass.AssemblyVersion);
 
                 // Version compares each part as a number, so for example 1.2.10 is newer than
@@ -809,6 +809,7 @@ namespace ralvenix.forwin.view.win.form
             sfd.Title = "エクスポートファイルを選択してください。";
 
             DialogResult dialogResult = sfd.ShowDialog();
+            sfd.Dispose();
 
             if (dialogResult != DialogResult.OK)
             {

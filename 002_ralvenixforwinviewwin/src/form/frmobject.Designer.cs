@@ -37,6 +37,10 @@ namespace ralvenix.forwin.view.win.form
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                pbt.Dispose();
+            }
             base.Dispose(disposing);
         }
 

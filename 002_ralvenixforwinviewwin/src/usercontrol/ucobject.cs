@@ -57,6 +57,10 @@ namespace ralvenix.forwin.view.win.usercontrol
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                pbt.Dispose();
+            }
             base.Dispose(disposing);
         }
 

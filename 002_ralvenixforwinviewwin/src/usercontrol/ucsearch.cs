@@ -78,9 +78,18 @@ namespace ralvenix.forwin.view.win.usercontrol
         /// </summary>
         protected virtual void initvm()
         {
-            // A null view model is accepted and simply leaves no handlers hooked.
+            // A null view model is accepted and simply leaves no handlers hooked. Each handler is
+            // removed before it is added, so the same model assigned again is hooked only once.
             if (vm != null)
             {
+                vm.GetCategoryChildrenBefore -= new vmsites.GetEventHandler(vm_GetCategoryChildrenBefore);
+                vm.GetCategoryChildrenAfter -= new vmsites.GetEventHandlerAfter(vm_GetCategoryChildrenAfter);
+                vm.GetItemsBefore -= new vmsites.GetEventHandlerBefore(vm_GetItemsBefore);
+                vm.GetItemsAfter -= new vmsites.GetEventHandlerAfter(vm_GetItemsAfter);
+                vm.GetItemBefore -= new vmsites.GetEventHandler(vm_GetItemBefore);
+                vm.GetItemAfter -= new vmsites.GetEventHandlerAfter2(vm_GetItemAfter);
+                vm.UpFavoriteBefore -= new vmsites.UpEventHandler(vm_UpFavoriteBefore);
+                vm.UpFavoriteAfter -= new vmsites.UpEventHandler(vm_UpFavoriteAfter);
                 vm.GetCategoryChildrenBefore += new vmsites.GetEventHandler(vm_GetCategoryChildrenBefore);
                 vm.GetCategoryChildrenAfter += new vmsites.GetEventHandlerAfter(vm_GetCategoryChildrenAfter);
                 vm.GetItemsBefore += new vmsites.GetEventHandlerBefore(vm_GetItemsBefore);

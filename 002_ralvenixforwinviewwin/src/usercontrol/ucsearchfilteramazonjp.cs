@@ -65,9 +65,10 @@ namespace ralvenix.forwin.view.win.usercontrol
             // vmamazonjp fails it, and the panel then keeps its current layout.
             if (vm != null && vm.GetType() == typeof(vmamazonjp))
             {
-                // Lays out the fields once when the view model is attached. getitemsbefore
-                // replaces this layout with the one for the chosen index before each fetch.
-                initvmamazon(string.Empty);
+                // Lays out the fields for the view model's current index when it is attached.
+                // getitemsbefore replaces this layout with the one for the chosen index before
+                // each fetch.
+                initvmamazon(vm.Items_SearchIndex);
             }
         }
         protected override void execdeserialize(vmfrmstate vmfrm)

@@ -143,9 +143,9 @@ namespace ralvenix.forwin.view.win.usercontrol
                 if (e.ColumnIndex == Column9.Index)
                 {
 
-                    // The grid row index is used directly as the table row index. This only holds
-                    // while grid and table rows stay in the same order.
-                    changedcomment = ((System.Data.DataTable)dataGridView1.DataSource).Rows[e.RowIndex];
+                    // The row is taken from the grid row's bound item, so it stays right after the
+                    // grid is sorted by a column header.
+                    changedcomment = ((System.Data.DataRowView)dataGridView1.Rows[e.RowIndex].DataBoundItem).Row;
                     // UpFavorite calls upfavoritebefore, which reads changedcomment, so it has to
                     // be set first.
                     vm.UpFavorite();

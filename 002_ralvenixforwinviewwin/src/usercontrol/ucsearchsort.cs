@@ -164,13 +164,13 @@ namespace ralvenix.forwin.view.win.usercontrol
         }
 
         /// <summary>
-        /// The list is rebound only when the stored search index differs from the item search
-        /// index. If the index is unchanged, the binding and the selection stay as they are. The
-        /// index is copied first, so SiteSort is read after site config holds the new value.
+        /// The list is rebound when the stored search index differs from the item search index,
+        /// or when nothing is bound yet. Otherwise the binding and the selection stay as they are.
+        /// The index is copied first, so SiteSort is read after site config holds the new value.
         /// </summary>
         protected void initvmamazon()
         {
-            if( this.vm.SiteConfig_SearchIndex != this.vm.Items_SearchIndex )
+            if( this.vm.SiteConfig_SearchIndex != this.vm.Items_SearchIndex || this.comboBox1.DataSource == null )
             {
                 this.vm.SiteConfig_SearchIndex = this.vm.Items_SearchIndex;
                 this.comboBox1.DataSource = this.vm.SiteSort;

@@ -149,12 +149,16 @@ namespace PrivateSolution3.Data.Command
                 {
                     dtCon.Open();
                 }
-                num = dbCom.ExecuteNonQuery();
-                // Close is skipped when execution throws, so an auto-opened connection stays open
-                // after a failure.
-                if (dtCon.IsAutoOpenClose)
+                try
                 {
-                    dtCon.Close();
+                    num = dbCom.ExecuteNonQuery();
+                }
+                finally
+                {
+                    if (dtCon.IsAutoOpenClose)
+                    {
+                        dtCon.Close();
+                    }
                 }
             }
             catch (Exception ex)
@@ -193,7 +197,15 @@ namespace PrivateSolution3.Data.Command
                 // the reader; otherwise the caller owns it.
                 if (dtCon.IsAutoOpenClose)
                 {
-                    dr = dbCom.ExecuteReader(CommandBehavior.CloseConnection);  //リーダーのクローズ時に接続をクローズする
+                    try
+                    {
+                        dr = dbCom.ExecuteReader(CommandBehavior.CloseConnection);  //リーダーのクローズ時に接続をクローズする
+                    }
+                    catch
+                    {
+                        dtCon.Close();  //リーダーが無いので接続はここでクローズする
+                        throw;
+                    }
                 }
                 else
                 {
@@ -230,10 +242,16 @@ namespace PrivateSolution3.Data.Command
                 {
                     dtCon.Open();
                 }
-                obj = dbCom.ExecuteScalar();
-                if (dtCon.IsAutoOpenClose)
+                try
                 {
-                    dtCon.Close();
+                    obj = dbCom.ExecuteScalar();
+                }
+                finally
+                {
+                    if (dtCon.IsAutoOpenClose)
+                    {
+                        dtCon.Close();
+                    }
                 }
             }
             catch (Exception ex)

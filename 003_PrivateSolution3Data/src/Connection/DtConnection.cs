@@ -247,21 +247,27 @@ namespace PrivateSolution3.Data.Connection
             try
             {
                 // In transaction mode the transaction is finished before the connection closes; a
-                // commit or rollback error skips closing.
-                if (isTransaction)
+                // commit or rollback error still closes it.
+                try
                 {
-                    if (isCommit)
+                    if (isTransaction)
                     {
-                        commit();
-                    }
-                    else
-                    {
-                        rollback();
+                        if (isCommit)
+                        {
+                            commit();
+                        }
+                        else
+                        {
+                            rollback();
+                        }
                     }
                 }
-                if (dbCon.State != ConnectionState.Closed)      //オープンの場合のみクローズ
+                finally
                 {
-                    dbCon.Close();
+                    if (dbCon.State != ConnectionState.Closed)      //オープンの場合のみクローズ
+                    {
+                        dbCon.Close();
+                    }
                 }
             }
             catch (Exception ex)
@@ -292,8 +298,6 @@ namespace PrivateSolution3.Data.Connection
         {
             try
             {
-                // Throws on null when Close runs in transaction mode without a prior enlisting
-                // Open.
                 comTran.Commit();
             }
             catch (Exception ex)
@@ -303,7 +307,7 @@ namespace PrivateSolution3.Data.Connection
             finally
             {
                 // Cleared even when commit fails, so the next Open starts a new transaction.
-                comTran.Dispose();
+                comTran?.Dispose();
                 comTran = null;
             }
         }   //commit
@@ -321,7 +325,7 @@ namespace PrivateSolution3.Data.Connection
             {
                 // Cleared after rollback too, so a later Open in transaction mode creates a fresh
                 // transaction.
-                comTran.Dispose();
+                comTran?.Dispose();
                 comTran = null;
             }
         }   //rollback

@@ -629,8 +629,8 @@ namespace ralvenix.forwin.view.win.model.config
                 //変換定義
                 FontConverter _converter = new FontConverter();
 
-                //値をフォントへ変換する
-                _font = (Font)_converter.ConvertFromString(_fontstr);
+                //値をフォントへ変換する（空の値は null になるので、デフォルト値にする）
+                _font = (Font)_converter.ConvertFromString(_fontstr) ?? defaultfont;
             }
             catch
             {
@@ -657,8 +657,12 @@ namespace ralvenix.forwin.view.win.model.config
                 //変換定義
                 ColorConverter _converter = new ColorConverter();
 
-                //値を色へ変換する
+                //値を色へ変換する（空の値は Color.Empty になるので、デフォルト値にする）
                 _color = (Color)_converter.ConvertFromString(_colorstr);
+                if (_color.IsEmpty)
+                {
+                    _color = defaultcolor;
+                }
             }
             catch
             {

@@ -192,11 +192,13 @@ namespace ralvenix.forwin.view.win.model.xml
                 {
                     using (WebClient wc = new WebClient())
                     {
-                        // The image is built while the stream is open. GDI+ may keep reading from
-                        // the stream later, so the returned Image can depend on a disposed stream.
+                        // GDI+ may keep reading from the stream later, so the image is built on a
+                        // memory copy that stays open with it.
                         using (System.IO.Stream fs = wc.OpenRead(imagepath))
                         {
-                            image = System.Drawing.Image.FromStream(fs);
+                            System.IO.MemoryStream ms = new System.IO.MemoryStream();
+                            fs.CopyTo(ms);
+                            image = System.Drawing.Image.FromStream(ms);
                         }
                     }
                 }

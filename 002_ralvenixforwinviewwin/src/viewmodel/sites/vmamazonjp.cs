@@ -299,7 +299,10 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
                 this.issuccess = item.IsSuccess;
                 this.msg = item.Msg;
                 this.itemlist.Add( item );
-                navigateurl = item.Model.Rows[0][Items_Col_UrlItem].ToString();
+                if( item.Model.Rows.Count > 0 )
+                {
+                    navigateurl = item.Model.Rows[0][Items_Col_UrlItem].ToString();
+                }
             }
 
             return navigateurl;

@@ -363,9 +363,11 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
                 this.msg = item.Msg;
                 itemlist.Add(item);
 
-                // Reads row 0 without checking the fetch result, so a failed fetch that leaves no
-                // rows throws here.
-                result = item.Model.Rows[0][Items_Col_UrlItem].ToString();
+                // A failed fetch that leaves no rows returns an empty URL; issuccess and msg tell why.
+                if (item.Model.Rows.Count > 0)
+                {
+                    result = item.Model.Rows[0][Items_Col_UrlItem].ToString();
+                }
             }
 
             return result;

@@ -561,13 +561,14 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
                 mdlrakutenauctionitem item_ = new mdlrakutenauctionitem(siteconfig);
                 item_.SelItemCode = Item_ItemId;
                 item_.SelItemName = Item_ItemName;
-                // On failure the entry is still added to the cache and Rows[0] is read below,
-                // which throws if the query returned no rows.
+                // On failure the entry is still added to the cache, and a query that returned no
+                // rows leaves the URL empty.
                 item_.ExecSelect();
                 issuccess = item_.IsSuccess;
                 msg = item_.Msg;
                 itemlist.Add(item_);
-                result = item_.Model.Rows[0][Items_Col_UrlItem].ToString();
+                if (item_.Model.Rows.Count > 0)
+                    result = item_.Model.Rows[0][Items_Col_UrlItem].ToString();
             }
             return result;
         }

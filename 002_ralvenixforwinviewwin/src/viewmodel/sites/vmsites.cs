@@ -661,9 +661,10 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
             // Only the fetch runs on a pool thread. getitems must therefore not touch UI controls.
             // The continuation is scheduled on the context captured here, so GetItems must be
             // called from the UI thread. Otherwise FromCurrentSynchronizationContext throws, or
-            // the continuation runs on whatever context is current.
+            // the continuation runs on whatever context is current. An exception from the fetch
+            // becomes a failed result with a null table, so GetItemsAfter still runs.
             Task.Factory.StartNew<DataTable>(
-                () => { return this.getitems(); }
+                () => { try { return this.getitems(); } catch (Exception e) { this.issuccess = false; this.msg = e.Message; return null; } }
             ).ContinueWith(
                 (parent) => 
                 {
@@ -698,7 +699,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
             // GetItemsAfter cannot tell a fresh fetch from a re-fetch, so the caller argument
             // passed to GetItemsBefore is the only way to distinguish them.
             Task.Factory.StartNew<DataTable>(
-                () => { return this.getitemsagain(); }
+                () => { try { return this.getitemsagain(); } catch (Exception e) { this.issuccess = false; this.msg = e.Message; return null; } }
             ).ContinueWith(
                 (parent) => 
                 {

@@ -539,7 +539,10 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
                 this.msg = item.Msg;
                 //リストに追加
                 itemlist.Add(item);
-                navigateurl = item.Model.Rows[0][Items_Col_UrlItem].ToString();
+                if (item.Model.Rows.Count > 0)
+                {
+                    navigateurl = item.Model.Rows[0][Items_Col_UrlItem].ToString();
+                }
             }
             return navigateurl;
         }

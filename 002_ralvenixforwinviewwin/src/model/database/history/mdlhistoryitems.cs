@@ -251,8 +251,11 @@ namespace ralvenix.forwin.view.win.model.database.history
         }
 
         // The keyword terms are wrapped in parentheses so that an "or" between words cannot loosen
-        // the id, site or view-count conditions joined by "and".
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " (" + wsql + ")";
+        // the id, site or view-count conditions joined by "and". Text of spaces alone adds none.
+        if (!string.IsNullOrEmpty(wsql))
+        {
+          cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " (" + wsql + ")";
+        }
       }
 
       if (this.SelViewCountMax != null)

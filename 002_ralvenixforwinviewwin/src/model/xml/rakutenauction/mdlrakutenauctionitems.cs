@@ -337,7 +337,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                     row[Items_Col_Price] = string.IsNullOrEmpty(a.itemprice) || a.itemprice == "0" ? "-" : "￥" + int.Parse(a.itemprice).ToString("#,#");// 現在価格
                     // Shown only when blowflag is "1". Otherwise "-" is used even if a blowPrice
                     // element exists.
-                    row[Items_Col_Price1] = string.IsNullOrEmpty(a.blowprice) || a.itemprice == "0" || a.blowflag != "1" ? "-" : "￥" + int.Parse(a.blowprice).ToString("#,#");// 即決価格
+                    row[Items_Col_Price1] = string.IsNullOrEmpty(a.blowprice) || a.blowprice == "0" || a.blowflag != "1" ? "-" : "￥" + int.Parse(a.blowprice).ToString("#,#");// 即決価格
                     // The minimum winning price uses the same "-" rule as the current price.
                     row[Items_Col_Price2] = string.IsNullOrEmpty(a.minprice) || a.minprice == "0" ? "-" : "￥" + int.Parse(a.minprice).ToString("#,#");// 最低落札価格
                     // "0" is written out because "#,#" would print nothing for zero. For example,
