@@ -36,11 +36,11 @@ namespace ralvenix.forwin.view.win.usercontrol
             }
             set
             {
-                // Each non-null assignment is also appended to vms, so assigning the same model
-                // twice makes it search twice per click.
+                // Each non-null model is appended to vms once, so assigning the same model again
+                // does not make it search twice per click.
                 if (value != null)
                 {
-                    vms.Add(value);
+                    if (!vms.Contains(value)) vms.Add(value);
                     base.VM = value;
                 }
             }
