@@ -664,7 +664,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
             // the continuation runs on whatever context is current. An exception from the fetch
             // becomes a failed result with a null table, so GetItemsAfter still runs.
             Task.Factory.StartNew<DataTable>(
-                () => { try { return this.getitems(); } catch (Exception e) { this.issuccess = false; this.msg = e.Message; return null; } }
+                () => { return this.fetch(this.getitems); }
             ).ContinueWith(
                 (parent) => 
                 {
@@ -678,6 +678,24 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
                 },
                 TaskScheduler.FromCurrentSynchronizationContext()
             );
+        }
+
+        /// <summary>
+        /// Runs one fetch on the pool thread for GetItems and GetItemsAgain. An exception becomes a
+        /// failed result with a null table.
+        /// </summary>
+        private DataTable fetch(Func<DataTable> get)
+        {
+            try
+            {
+                return get();
+            }
+            catch (Exception e)
+            {
+                this.issuccess = false;
+                this.msg = e.Message;
+                return null;
+            }
         }
 
         /// <summary>
@@ -699,7 +717,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
             // GetItemsAfter cannot tell a fresh fetch from a re-fetch, so the caller argument
             // passed to GetItemsBefore is the only way to distinguish them.
             Task.Factory.StartNew<DataTable>(
-                () => { try { return this.getitemsagain(); } catch (Exception e) { this.issuccess = false; this.msg = e.Message; return null; } }
+                () => { return this.fetch(this.getitemsagain); }
             ).ContinueWith(
                 (parent) => 
                 {
