@@ -404,15 +404,15 @@ namespace ralvenix.forwin.view.win.model.config
             {
 
                 //値
-                XmlNode _chnd1 = xd.CreateNode(XmlNodeType.Element, mdlconfig.xml_node_value, null);
+                XmlNode _valuenode = xd.CreateNode(XmlNodeType.Element, mdlconfig.xml_node_value, null);
                 // Text is set through a text node, so special characters are escaped when the
                 // document is saved.
-                XmlNode _chnd2 = xd.CreateNode(XmlNodeType.Text, null, null);
+                XmlNode _textnode = xd.CreateNode(XmlNodeType.Text, null, null);
 
-                _chnd2.Value = val;
+                _textnode.Value = val;
 
-                _chnd1.AppendChild(_chnd2);
-                _node.AppendChild(_chnd1);
+                _valuenode.AppendChild(_textnode);
+                _node.AppendChild(_valuenode);
             }
             return _node;
         }
@@ -443,13 +443,13 @@ namespace ralvenix.forwin.view.win.model.config
                 foreach (string _val in val)
                 {
 
-                    XmlNode _chnd1 = xd.CreateNode(XmlNodeType.Element, mdlconfig.xml_node_value, null);
-                    XmlNode _chnd2 = xd.CreateNode(XmlNodeType.Text, null, null);
+                    XmlNode _valuenode = xd.CreateNode(XmlNodeType.Element, mdlconfig.xml_node_value, null);
+                    XmlNode _textnode = xd.CreateNode(XmlNodeType.Text, null, null);
 
-                    _chnd2.Value = _val;
+                    _textnode.Value = _val;
 
-                    _chnd1.AppendChild(_chnd2);
-                    _node.AppendChild(_chnd1);
+                    _valuenode.AppendChild(_textnode);
+                    _node.AppendChild(_valuenode);
                 }
             }
             return _node;

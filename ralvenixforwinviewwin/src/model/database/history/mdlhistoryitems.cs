@@ -177,16 +177,16 @@ namespace ralvenix.forwin.view.win.model.database.history
       // this command.
       this.com.DbCom.Parameters.Clear();
 
-      string csql = string.Empty;
+      string sql = string.Empty;
       //カラム
-      csql = "select id, item_id, item_site, item_name, view_count, ins_date, up_date from db_history";
+      sql = "select id, item_id, item_site, item_name, view_count, ins_date, up_date from db_history";
 
       //条件式
-      string cwhere = string.Empty;
+      string sqlwhere = string.Empty;
 
       if(this.SelId != null)
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " id = @id";
+        sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " id = @id";
 
         var ppid = this.com.DbCom.CreateParameter();
         ppid.DbType = DbType.Int32;
@@ -197,53 +197,53 @@ namespace ralvenix.forwin.view.win.model.database.history
 
       if (this.SelItemId != null && !string.IsNullOrEmpty(this.SelItemId))
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " item_id = @item_id";
+        sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " item_id = @item_id";
 
-        var ppw = this.com.DbCom.CreateParameter();
-        ppw.DbType = DbType.String;
-        ppw.ParameterName = "@item_id";
-        ppw.Value = this.SelItemId;
-        this.com.DbCom.Parameters.Add(ppw);
+        var ppitemid = this.com.DbCom.CreateParameter();
+        ppitemid.DbType = DbType.String;
+        ppitemid.ParameterName = "@item_id";
+        ppitemid.Value = this.SelItemId;
+        this.com.DbCom.Parameters.Add(ppitemid);
       }
 
       // A site of 0 is treated like null and adds no site condition.
       if (this.SelItemSite != null && this.SelItemSite != 0)
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " item_site = @item_site";
+        sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " item_site = @item_site";
 
-        var ppw = this.com.DbCom.CreateParameter();
-        ppw.DbType = DbType.Int32;
-        ppw.ParameterName = "@item_site";
-        ppw.Value = this.SelItemSite.Value;
-        this.com.DbCom.Parameters.Add(ppw);
+        var ppsite = this.com.DbCom.CreateParameter();
+        ppsite.DbType = DbType.Int32;
+        ppsite.ParameterName = "@item_site";
+        ppsite.Value = this.SelItemSite.Value;
+        this.com.DbCom.Parameters.Add(ppsite);
       }
 
       if (this.SelItemName != null && !string.IsNullOrEmpty(this.SelItemName))
       {
-        string[] wwords = this.SelItemName.Replace("　"," ").Split("".ToCharArray());
-        string wsql = string.Empty;
+        string[] keywords = this.SelItemName.Replace("　"," ").Split("".ToCharArray());
+        string kwwhere = string.Empty;
         int i = 0;
-        string wkey = "and";
+        string andor = "and";
         if (!string.IsNullOrEmpty(this.SelAndOr))
         {
           // Only the exact word "or" (case and surrounding spaces ignored) switches to OR
           // matching. Anything else falls back to AND.
-          wkey = this.SelAndOr.Trim().ToLower() == "or" ? "or" : "and";
+          andor = this.SelAndOr.Trim().ToLower() == "or" ? "or" : "and";
         }
 
-        foreach (var word in wwords)
+        foreach (var keyword in keywords)
         {
-          if (!string.IsNullOrEmpty(word))
+          if (!string.IsNullOrEmpty(keyword))
           {
-            // Each non-empty word gets its own numbered parameter (@item_name0, @item_name1, ...).
+            // Each non-empty keyword gets its own numbered parameter (@item_name0, @item_name1, ...).
             // The counter only advances for words actually added, so the names stay contiguous.
-            wsql += (string.IsNullOrEmpty(wsql) ? string.Empty : " " + wkey + " ") + "item_name like @item_name" + i.ToString();
+            kwwhere += (string.IsNullOrEmpty(kwwhere) ? string.Empty : " " + andor + " ") + "item_name like @item_name" + i.ToString();
 
             var ppname = this.com.DbCom.CreateParameter();
             ppname.DbType = DbType.String;
             ppname.ParameterName = "@item_name" + i.ToString();
-            // The word is wrapped in % so it matches anywhere in the item name.
-            ppname.Value = "%" + word + "%";
+            // The keyword is wrapped in % so it matches anywhere in the item name.
+            ppname.Value = "%" + keyword + "%";
             this.com.DbCom.Parameters.Add(ppname);
 
             i++;
@@ -252,47 +252,47 @@ namespace ralvenix.forwin.view.win.model.database.history
 
         // The keyword terms are wrapped in parentheses so that an "or" between words cannot loosen
         // the id, site or view-count conditions joined by "and". Text of spaces alone adds none.
-        if (!string.IsNullOrEmpty(wsql))
+        if (!string.IsNullOrEmpty(kwwhere))
         {
-          cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " (" + wsql + ")";
+          sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " (" + kwwhere + ")";
         }
       }
 
       if (this.SelViewCountMax != null)
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " view_count <= @view_count_max";
+        sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " view_count <= @view_count_max";
 
-        var ppw = this.com.DbCom.CreateParameter();
-        ppw.DbType = DbType.Int32;
-        ppw.ParameterName = "@view_count_max";
-        ppw.Value = this.SelViewCountMax.Value;
-        this.com.DbCom.Parameters.Add(ppw);
+        var ppcountmax = this.com.DbCom.CreateParameter();
+        ppcountmax.DbType = DbType.Int32;
+        ppcountmax.ParameterName = "@view_count_max";
+        ppcountmax.Value = this.SelViewCountMax.Value;
+        this.com.DbCom.Parameters.Add(ppcountmax);
       }
 
       if (this.SelViewCountMin != null)
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " view_count >= @view_count_min";
+        sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " view_count >= @view_count_min";
 
-        var ppw = this.com.DbCom.CreateParameter();
-        ppw.DbType = DbType.Int32;
-        ppw.ParameterName = "@view_count_min";
-        ppw.Value = this.SelViewCountMin.Value;
-        this.com.DbCom.Parameters.Add(ppw);
+        var ppcountmin = this.com.DbCom.CreateParameter();
+        ppcountmin.DbType = DbType.Int32;
+        ppcountmin.ParameterName = "@view_count_min";
+        ppcountmin.Value = this.SelViewCountMin.Value;
+        this.com.DbCom.Parameters.Add(ppcountmin);
       }
 
       //sql文を作成して設定
-      if(!string.IsNullOrEmpty(cwhere))
+      if(!string.IsNullOrEmpty(sqlwhere))
       {
-        csql += " where" + cwhere;
+        sql += " where" + sqlwhere;
       }
 
       //並び順
       if (this.SelOrderBy != null && Regex.IsMatch(this.SelOrderBy, @"^[A-Za-z0-9_, ]+$"))
       {
-        csql += " order by " + this.SelOrderBy;
+        sql += " order by " + this.SelOrderBy;
       }
 
-      this.com.CommandText = csql;
+      this.com.CommandText = sql;
     }
 
     /// <summary>
@@ -303,20 +303,20 @@ namespace ralvenix.forwin.view.win.model.database.history
       base.createinsertcom();
       this.com.DbCom.Parameters.Clear();
 
-      string csql = string.Empty;
+      string sql = string.Empty;
       //カラム
-      csql = "insert into db_history";
+      sql = "insert into db_history";
 
       //カラム条件式、VALUES値指定式
-      string cwhere = string.Empty;
-      string cvwere = string.Empty;
+      string cols = string.Empty;
+      string vals = string.Empty;
 
       // Only item fields that are set are included. Columns left out take whatever the table
       // defines for them.
       if (!string.IsNullOrEmpty(this.UpItemId))
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : ",") + " " + "item_id";
-        cvwere += (string.IsNullOrEmpty(cvwere) ? string.Empty : ",") + " " + "@item_id";
+        cols += (string.IsNullOrEmpty(cols) ? string.Empty : ",") + " " + "item_id";
+        vals += (string.IsNullOrEmpty(vals) ? string.Empty : ",") + " " + "@item_id";
 
         var ppid = this.com.DbCom.CreateParameter();
         ppid.DbType = DbType.String;
@@ -326,8 +326,8 @@ namespace ralvenix.forwin.view.win.model.database.history
       }
       if (this.UpItemSite != null)
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : ",") + " " + "item_site";
-        cvwere += (string.IsNullOrEmpty(cvwere) ? string.Empty : ",") + " " + "@item_site";
+        cols += (string.IsNullOrEmpty(cols) ? string.Empty : ",") + " " + "item_site";
+        vals += (string.IsNullOrEmpty(vals) ? string.Empty : ",") + " " + "@item_site";
 
         var ppsite = this.com.DbCom.CreateParameter();
         ppsite.DbType = DbType.Int32;
@@ -337,8 +337,8 @@ namespace ralvenix.forwin.view.win.model.database.history
       }
       if (!string.IsNullOrEmpty(this.UpItemName))
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : ",") + " " + "item_name";
-        cvwere += (string.IsNullOrEmpty(cvwere) ? string.Empty : ",") + " " + "@item_name";
+        cols += (string.IsNullOrEmpty(cols) ? string.Empty : ",") + " " + "item_name";
+        vals += (string.IsNullOrEmpty(vals) ? string.Empty : ",") + " " + "@item_name";
 
         var ppname = this.com.DbCom.CreateParameter();
         ppname.DbType = DbType.String;
@@ -349,28 +349,28 @@ namespace ralvenix.forwin.view.win.model.database.history
 
       // One timestamp is shared by ins_date and up_date, so a new row's first and latest view are
       // identical.
-      DateTime ccday = DateTime.Now; 
+      DateTime now = DateTime.Now; 
 
-      cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : ",") + " " + "ins_date";
-      cvwere += (string.IsNullOrEmpty(cvwere) ? string.Empty : ",") + " " + "@ins_date";
+      cols += (string.IsNullOrEmpty(cols) ? string.Empty : ",") + " " + "ins_date";
+      vals += (string.IsNullOrEmpty(vals) ? string.Empty : ",") + " " + "@ins_date";
 
       var ppinsday = this.com.DbCom.CreateParameter();
       ppinsday.DbType = DbType.DateTime;
       ppinsday.ParameterName = "@ins_date";
-      ppinsday.Value = ccday;
+      ppinsday.Value = now;
       this.com.DbCom.Parameters.Add(ppinsday);
 
-      cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : ",") + " " + "up_date";
-      cvwere += (string.IsNullOrEmpty(cvwere) ? string.Empty : ",") + " " + "@up_date";
+      cols += (string.IsNullOrEmpty(cols) ? string.Empty : ",") + " " + "up_date";
+      vals += (string.IsNullOrEmpty(vals) ? string.Empty : ",") + " " + "@up_date";
 
       var ppupday = this.com.DbCom.CreateParameter();
       ppupday.DbType = DbType.DateTime;
       ppupday.ParameterName = "@up_date";
-      ppupday.Value = ccday;
+      ppupday.Value = now;
       this.com.DbCom.Parameters.Add(ppupday);
 
-      cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : ",") + " " + "view_count";
-      cvwere += (string.IsNullOrEmpty(cvwere) ? string.Empty : ",") + " " + "@view_count";
+      cols += (string.IsNullOrEmpty(cols) ? string.Empty : ",") + " " + "view_count";
+      vals += (string.IsNullOrEmpty(vals) ? string.Empty : ",") + " " + "@view_count";
 
       var ppcount = this.com.DbCom.CreateParameter();
       ppcount.DbType = DbType.Int32;
@@ -380,8 +380,8 @@ namespace ralvenix.forwin.view.win.model.database.history
       this.com.DbCom.Parameters.Add(ppcount);
 
       //sql文を作成して設定
-      csql += " (" + cwhere + ") values (" + cvwere + ")";
-      this.com.CommandText = csql;
+      sql += " (" + cols + ") values (" + vals + ")";
+      this.com.CommandText = sql;
     }
 
     /// <summary>
@@ -392,19 +392,19 @@ namespace ralvenix.forwin.view.win.model.database.history
       base.createupdatecom();
       this.com.DbCom.Parameters.Clear();
 
-      string csql = string.Empty;
+      string sql = string.Empty;
       //カラム
-      csql = "update db_history set";
+      sql = "update db_history set";
 
       //カラム条件式、更新値指定式
-      string cwhere = string.Empty;
-      string cvwere = string.Empty;
+      string sqlwhere = string.Empty;
+      string sqlset = string.Empty;
 
       // The id takes precedence. The item id and site pair is used only when no id is given, and
       // only when both are set and the site is not 0.
       if(this.UpId != null)
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " id = @id";
+        sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " id = @id";
 
         var ppid = this.com.DbCom.CreateParameter();
         ppid.DbType = DbType.Int32;
@@ -414,7 +414,7 @@ namespace ralvenix.forwin.view.win.model.database.history
       }
       else if(this.UpItemId != null && !string.IsNullOrEmpty(this.UpItemId) && this.UpItemSite != null && this.UpItemSite != 0)
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " item_id = @item_id";
+        sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " item_id = @item_id";
 
         var ppitemid = this.com.DbCom.CreateParameter();
         ppitemid.DbType = DbType.String;
@@ -422,7 +422,7 @@ namespace ralvenix.forwin.view.win.model.database.history
         ppitemid.Value = this.UpItemId;
         this.com.DbCom.Parameters.Add(ppitemid);
 
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " item_site = @item_site";
+        sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " item_site = @item_site";
 
         var ppsite = this.com.DbCom.CreateParameter();
         ppsite.DbType = DbType.Int32;
@@ -431,23 +431,23 @@ namespace ralvenix.forwin.view.win.model.database.history
         this.com.DbCom.Parameters.Add(ppsite);
       }
 
-      DateTime ccday = DateTime.Now;
+      DateTime now = DateTime.Now;
 
-      cvwere += (string.IsNullOrEmpty(cvwere) ? string.Empty : ",") + " " + "up_date = @up_date";
+      sqlset += (string.IsNullOrEmpty(sqlset) ? string.Empty : ",") + " " + "up_date = @up_date";
 
       var ppupday = this.com.DbCom.CreateParameter();
       ppupday.DbType = DbType.DateTime;
       ppupday.ParameterName = "@up_date";
-      ppupday.Value = ccday;
+      ppupday.Value = now;
       this.com.DbCom.Parameters.Add(ppupday);
 
       // The count is incremented inside the SQL from the stored value rather than from a value
       // read earlier.
-      cvwere += (string.IsNullOrEmpty(cvwere) ? string.Empty : ",") + " " + "view_count = view_count + 1";
+      sqlset += (string.IsNullOrEmpty(sqlset) ? string.Empty : ",") + " " + "view_count = view_count + 1";
 
       //sql文を作成して設定
-      csql += cvwere +  " where" + cwhere;
-      this.com.CommandText = csql;
+      sql += sqlset +  " where" + sqlwhere;
+      this.com.CommandText = sql;
 
     }
 
@@ -459,16 +459,16 @@ namespace ralvenix.forwin.view.win.model.database.history
       base.createdeletecom();
       this.com.DbCom.Parameters.Clear();
 
-      string csql = string.Empty;
+      string sql = string.Empty;
       //カラム
-      csql = "delete from db_history where";
+      sql = "delete from db_history where";
 
       //条件式
-      string cwhere = string.Empty;
+      string sqlwhere = string.Empty;
 
       if (this.UpId != null)
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " id = @id";
+        sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " id = @id";
 
         var ppid = this.com.DbCom.CreateParameter();
         ppid.DbType = DbType.Int32;
@@ -478,7 +478,7 @@ namespace ralvenix.forwin.view.win.model.database.history
       }
       else if (this.UpItemId != null && !string.IsNullOrEmpty(this.UpItemId) && this.UpItemSite != null && this.UpItemSite != 0)
       {
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " item_id = @item_id";
+        sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " item_id = @item_id";
 
         var ppitemid = this.com.DbCom.CreateParameter();
         ppitemid.DbType = DbType.String;
@@ -486,7 +486,7 @@ namespace ralvenix.forwin.view.win.model.database.history
         ppitemid.Value = this.UpItemId;
         this.com.DbCom.Parameters.Add(ppitemid);
 
-        cwhere += (string.IsNullOrEmpty(cwhere) ? string.Empty : " and") + " item_site = @item_site";
+        sqlwhere += (string.IsNullOrEmpty(sqlwhere) ? string.Empty : " and") + " item_site = @item_site";
 
         var ppsite = this.com.DbCom.CreateParameter();
         ppsite.DbType = DbType.Int32;
@@ -496,8 +496,8 @@ namespace ralvenix.forwin.view.win.model.database.history
       }
 
       //sql文を作成して設定
-      csql += cwhere;
-      this.com.CommandText = csql;
+      sql += sqlwhere;
+      this.com.CommandText = sql;
 
     }
     #endregion 動的メソッド

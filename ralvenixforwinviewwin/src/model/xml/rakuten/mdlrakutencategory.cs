@@ -15,7 +15,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
 
             // Set after base.initapidata so that the genre search operation replaces any operation
             // chosen by the base.
-            SelOperation = "GenreSearch";
+            SelOperation = Req_Operation_val_GenreSearch;
         }
 
         protected override void execselect()
@@ -34,7 +34,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                 var ns = ((XElement)apiresponse.Root.Element(Res_Body).FirstNode).Name.Namespace;
                 // Only child elements of the GenreSearch node become rows. A missing id or name
                 // becomes an empty string.
-                var xp = from c in this.apiresponse.Descendants(ns + "GenreSearch").Elements(Res_child) select new { id = c.Element(Res_genreId) != null ? c.Element(Res_genreId).Value : string.Empty, name = c.Element(Res_genreName) != null ? c.Element(Res_genreName).Value : string.Empty };
+                var xp = from c in this.apiresponse.Descendants(ns + Res_GenreSearch).Elements(Res_child) select new { id = c.Element(Res_genreId) != null ? c.Element(Res_genreId).Value : string.Empty, name = c.Element(Res_genreName) != null ? c.Element(Res_genreName).Value : string.Empty };
 
                 // This assumes model exists and has no such columns yet. A second run would throw
                 // DuplicateNameException, which the catch block turns into a failure.

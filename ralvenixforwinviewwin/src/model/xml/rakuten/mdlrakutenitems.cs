@@ -577,7 +577,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
 				// kept, and items with no favourite row get a null row. An item matching two
 				// favourite rows appears twice. The join key reads itemCode without a null check,
 				// so an item without one throws and lands in the catch.
-				var Items = apiresponse.Descendants(ns + "ItemSearch").Elements(Res_Items).Elements(Res_Item).GroupJoin(
+				var Items = apiresponse.Descendants(ns + Res_ItemSearch).Elements(Res_Items).Elements(Res_Item).GroupJoin(
 									favorites.Model.Rows.Cast<System.Data.DataRow>(),
 									x => x.Element(Res_itemCode).Value,
 									y => y[Items_Col_ItemId].ToString(),

@@ -11,7 +11,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
     /// </summary>
     public class mdlrakutenauctioncategory : mdlrakutenauction
     {
-        #region constractor
+        #region constructor
 
         /// <summary>
         /// デフォルトコンストラクタ
@@ -28,7 +28,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
         {
             base.initapidata();
             // The operation name is set after base setup so the base defaults do not replace it.
-            SelOperation = "AuctionGenreSearch";
+            SelOperation = Req_Operation_val_AuctionGenreSearch;
         }
 
         protected override void execselect()
@@ -44,7 +44,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
 
                 // Only the genre element is looked up by namespace; its children and their fields
                 // are matched without one.
-                var ddd = apiresponse.Descendants(xns + "AuctionGenreSearch").Elements(Res_Child)
+                var genres = apiresponse.Descendants(xns + Res_AuctionGenresearch).Elements(Res_Child)
                                                 .Select(c => new {
                                                         id = c.Element(Res_AuctionGenreId) != null ? c.Element(Res_AuctionGenreId).Value : string.Empty,
                                                         name = c.Element(Res_AuctionGenreName) != null ? c.Element(Res_AuctionGenreName).Value : string.Empty });
@@ -54,11 +54,11 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                 model.Columns.Add(Res_AuctionGenreId);
                 model.Columns.Add(Res_AuctionGenreName);
 
-                foreach (var d in ddd)
+                foreach (var genre in genres)
                 {
                     var r = model.NewRow();
-                    r[Res_AuctionGenreId] = d.id;
-                    r[Res_AuctionGenreName] = d.name;
+                    r[Res_AuctionGenreId] = genre.id;
+                    r[Res_AuctionGenreName] = genre.name;
                     model.Rows.Add(r);
                 }
             }

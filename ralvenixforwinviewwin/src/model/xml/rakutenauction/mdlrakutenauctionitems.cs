@@ -198,13 +198,13 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                     // The namespace is taken from the first child of Body, so the element lookups
                     // below match whatever namespace the response uses.
                     XNamespace ns = ((XElement)apiresponse.Root.Element(Res_Body).FirstNode).Name.Namespace;
-                    var hoge = from c in apiresponse.Descendants(ns + Res_AuctionItemSearch)
+                    var query = from c in apiresponse.Descendants(ns + Res_AuctionItemSearch)
                                select new { pagecount = c.Element(Res_PageCount) != null ? c.Element(Res_PageCount).Value : "0" };
-                    if (hoge.Count() == 1)
+                    if (query.Count() == 1)
                     {
                         // int.Parse throws on a non-numeric value, unlike ResCount. A missing
                         // pageCount falls back to "0".
-                        result = int.Parse(hoge.ElementAt(0).pagecount);
+                        result = int.Parse(query.ElementAt(0).pagecount);
                     }
                 }
                 return result;
@@ -222,14 +222,14 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                 if (issuccess)
                 {
                     XNamespace ns = ((XElement)apiresponse.Root.Element(Res_Body).FirstNode).Name.Namespace;
-                    var hoge = from c in apiresponse.Descendants(ns + Res_AuctionItemSearch)
+                    var query = from c in apiresponse.Descendants(ns + Res_AuctionItemSearch)
                                select new { count = c.Element(Res_Count) != null ? c.Element(Res_Count).Value : "0" };
-                    int amari = 0;
+                    int count = 0;
                     // TryParse leaves the result at 0 when the value is not numeric, so this
                     // property never throws on bad content.
-                    if (hoge.Count() == 1 && int.TryParse(hoge.ElementAt(0).count, out amari))
+                    if (query.Count() == 1 && int.TryParse(query.ElementAt(0).count, out count))
                     {
-                        result = amari;
+                        result = count;
                     }
                 }
                 return result;
@@ -288,9 +288,9 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                 // Left outer join of response items with favourites on item code. An item with no
                 // match gets a null row and is not a favourite. If the same code appears in
                 // favourites twice, that item gives two rows.
-                var geta = from x in apiresponse.Descendants(ns + Res_AuctionItemSearch).Elements(Res_Items).Elements(Res_Item)
+                var query = from x in apiresponse.Descendants(ns + Res_AuctionItemSearch).Elements(Res_Items).Elements(Res_Item)
                            join y in favorites.Model.Rows.Cast<DataRow>() on x.Element(Res_ItemCode).Value equals y[Items_Col_ItemId].ToString() into z
-                           from piyo in z.DefaultIfEmpty()
+                           from fav in z.DefaultIfEmpty()
                            select new
                            {
                                itemcode = x.Element(Res_ItemCode) != null ? x.Element(Res_ItemCode).Value : string.Empty,// 記事番号
@@ -303,8 +303,8 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                                bidcount = x.Element(Res_BidCount) != null ? x.Element(Res_BidCount).Value : string.Empty, // 入札数
                                endtime = x.Element(Res_EndTime) != null ? x.Element(Res_EndTime).Value : string.Empty, // 終了時間
                                starttime = x.Element(Res_StartTime) != null ? x.Element(Res_StartTime).Value : string.Empty, // 開始時間
-                               isfavorite = piyo != null,
-                               favoriteid = piyo == null ? string.Empty : piyo[Items_Col_FavoriteId].ToString(),
+                               isfavorite = fav != null,
+                               favoriteid = fav == null ? string.Empty : fav[Items_Col_FavoriteId].ToString(),
                                siteid = favorites.SelItemSite == null ? 0 : favorites.SelItemSite.Value,
                            };
                 // 列に、商品コード、商品名、金額等を設定。
@@ -324,7 +324,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                 model.Columns.Add(Items_Col_FavoriteId);
                 // Filled with the favourites site id, or 0 when there is none.
                 model.Columns.Add("siteid");
-                foreach (var a in geta)
+                foreach (var a in query)
                 {
                     DataRow row = model.NewRow();
                     row[Items_Col_ItemId] = a.itemcode; // 商品コード
@@ -369,13 +369,13 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
         protected void setselitemtype(bool value, string targetitemtype)
         {
             // 選択しているアイテムタイプのパラメータ
-            string selparamvaluse = string.Empty;
+            string selparamvalues = string.Empty;
             // 指定されているアイテムタイプのパラメータ
-            string apiparamvaluse = string.Empty;
+            string apiparamvalues = string.Empty;
             // The value before the edit, compared at the end to detect a real change.
             if (apirequests.ContainsKey(Req_ItemType))
             {
-                apiparamvaluse = apirequests[Req_ItemType];
+                apiparamvalues = apirequests[Req_ItemType];
             }
             if (value)
             {
@@ -385,17 +385,17 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                     if (apirequests[Req_ItemType].Split(Req_ItemType_separator.ToCharArray()).Contains(targetitemtype))
                     {
                         // Adding a type that is already listed leaves the list as it was.
-                        selparamvaluse = apirequests[Req_ItemType];
+                        selparamvalues = apirequests[Req_ItemType];
                     }
                     else
                     {
                         // Added at the end of the list, for example "1" plus type 3 becomes "1,3".
-                        selparamvaluse = apirequests[Req_ItemType] + Req_ItemType_separator + targetitemtype;
+                        selparamvalues = apirequests[Req_ItemType] + Req_ItemType_separator + targetitemtype;
                     }
                 }
                 else
                 {
-                    selparamvaluse = targetitemtype;
+                    selparamvalues = targetitemtype;
                 }
             }
             else
@@ -408,29 +408,29 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                         // Rebuilds the list without the target. For example, removing 2 from
                         // "1,2,3" gives "1,3", and removing the only token gives an empty string,
                         // not a missing key.
-                        foreach (string nn in values)
+                        foreach (string itemtype in values)
                         {
-                            if (!(nn == targetitemtype))
+                            if (!(itemtype == targetitemtype))
                             {
-                                selparamvaluse = selparamvaluse + (string.IsNullOrEmpty(selparamvaluse) ? string.Empty : Req_ItemType_separator) + nn;
+                                selparamvalues = selparamvalues + (string.IsNullOrEmpty(selparamvalues) ? string.Empty : Req_ItemType_separator) + itemtype;
                             }
                         }
                     }
                     else
                     {
-                        selparamvaluse = apirequests[Req_ItemType];
+                        selparamvalues = apirequests[Req_ItemType];
                     }
                 }
                 else
                 {
                     // Both values are empty here, so the check below returns without creating the
                     // key.
-                    selparamvaluse = string.Empty;
+                    selparamvalues = string.Empty;
                 }
             }
             // An unchanged list skips both the write and the change flag.
-            if (selparamvaluse == apiparamvaluse) { return; }
-            IsChangeSelect = true; apirequests[Req_ItemType] = selparamvaluse;
+            if (selparamvalues == apiparamvalues) { return; }
+            IsChangeSelect = true; apirequests[Req_ItemType] = selparamvalues;
         }
 
         #endregion

@@ -239,37 +239,37 @@ namespace ralvenix.forwin.view.win.model.xml.yahoo
             {
                 if (this.apirequests.ContainsKey(Req_Offset))
                 {
-                    int cu_mini_rakuten_1 = 0;
-                    int cu_mini_rakuten_2 = 0;
-                    string cwe_mini_rakuten_ret = string.Empty;
-                    if (int.TryParse(this.apirequests[Req_Offset], out cu_mini_rakuten_1) && int.TryParse(this.SelHits, out  cu_mini_rakuten_2))
+                    int offset = 0;
+                    int hits = 0;
+                    string page = string.Empty;
+                    if (int.TryParse(this.apirequests[Req_Offset], out offset) && int.TryParse(this.SelHits, out  hits))
                     {
-                        cwe_mini_rakuten_ret = ((cu_mini_rakuten_1 / cu_mini_rakuten_2) + 1).ToString();
+                        page = ((offset / hits) + 1).ToString();
                     }
-                    return cwe_mini_rakuten_ret;
+                    return page;
                 }
                 return string.Empty;
             }
             set
             {
-                int cu_mini_rakuten_1 = 0;
-                int cu_mini_rakuten_2 = 0;
-                string tmp = string.Empty;
+                int page = 0;
+                int hits = 0;
+                string offset = string.Empty;
 
                 // offsetは、現在のページ数（一番最初が1）を格納しているので先頭レコードの番号に変換
-                if (int.TryParse(value, out cu_mini_rakuten_1) && int.TryParse(SelHits, out cu_mini_rakuten_2) && cu_mini_rakuten_1 > 1 && cu_mini_rakuten_2 > 0)
+                if (int.TryParse(value, out page) && int.TryParse(SelHits, out hits) && page > 1 && hits > 0)
                 {
-                    tmp = (((cu_mini_rakuten_1 - 1) * cu_mini_rakuten_2)).ToString();
+                    offset = (((page - 1) * hits)).ToString();
                 }
                 // The comparison uses the converted offset, not the page number that was passed
                 // in.
-                if (this.apirequests.ContainsKey(Req_Offset) && this.apirequests[Req_Offset] == tmp)
+                if (this.apirequests.ContainsKey(Req_Offset) && this.apirequests[Req_Offset] == offset)
                 {
                     return;
                 }
                 this.IsChangeSelect = true;
                 // パラメータが空文字列であれば、クエリパラメータを作らないので格納のみする
-                this.apirequests[Req_Offset] = tmp;
+                this.apirequests[Req_Offset] = offset;
 
             }
         }
@@ -482,22 +482,22 @@ namespace ralvenix.forwin.view.win.model.xml.yahoo
             // Res_totalResultsAvailable_Val_Max before it is divided into pages.
             get
             {
-                int cu_Ret = 0;
+                int result = 0;
 
                 if (this.issuccess)
                 {
-                    cu_Ret = this.ResTotalResultsAvailable;
-                    if (cu_Ret > Res_totalResultsAvailable_Val_Max)
+                    result = this.ResTotalResultsAvailable;
+                    if (result > Res_totalResultsAvailable_Val_Max)
                     {
-                        cu_Ret = Res_totalResultsAvailable_Val_Max;
+                        result = Res_totalResultsAvailable_Val_Max;
                     }
                     // Page size falls back to 20 when SelHits is empty. With 95 results and 20
                     // hits, the page count is Ceiling(95/20) = 5.
-                    int cu_mini_Yahoo_1 = string.IsNullOrEmpty(this.SelHits) ? 20 : int.Parse(this.SelHits);      // One Page Got Record count
-                    cu_Ret = (int)System.Math.Ceiling((double)cu_Ret / (double)cu_mini_Yahoo_1);
+                    int hits = string.IsNullOrEmpty(this.SelHits) ? Req_Hits_Val_20 : int.Parse(this.SelHits);      // One Page Got Record count
+                    result = (int)System.Math.Ceiling((double)result / hits);
                 }
 
-                return cu_Ret;
+                return result;
             }
         }
 

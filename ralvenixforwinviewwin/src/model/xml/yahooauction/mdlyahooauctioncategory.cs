@@ -10,7 +10,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahooauction
     /// </summary>
     public class mdlyahooauctioncategory : mdlyahooauction
     {
-        #region constractor
+        #region constructor
 
         /// <summary>
         /// デフォルトコンストラクタ
@@ -43,7 +43,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahooauction
 
                 // Sorted by the leaf flag as text, then by display order; a child missing the leaf
                 // or order element, or a non-numeric order, throws and is caught below.
-                var ddd = apiresponse.Descendants(xns + Res_ChildCategory)
+                var categories = apiresponse.Descendants(xns + Res_ChildCategory)
                     .OrderBy(c => c.Element(xns + Res_IsLeaf).Value)
                     .ThenBy(c => int.Parse(c.Element(xns + Res_Order).Value))
                     .Select(c => new {
@@ -61,7 +61,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahooauction
 
                 // The query runs here, so a parsing error surfaces inside the loop and can leave a
                 // partly filled table.
-                foreach (var d in ddd)
+                foreach (var d in categories)
                 {
                     var r = model.NewRow();
                     r[Res_CategoryId] = d.categoryid;

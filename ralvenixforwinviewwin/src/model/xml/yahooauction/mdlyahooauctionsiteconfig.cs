@@ -248,7 +248,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahooauction
 
                         // This query is deferred, so it is enumerated again for each sort key that
                         // is not "0". The document is queried once per sort key.
-                        var result2 = from c in apiresponse.Descendants(Res_yahooauctionorderlist).Elements(Res_item)
+                        var orders = from c in apiresponse.Descendants(Res_yahooauctionorderlist).Elements(Res_item)
                                       select new
                                       {
                                          key = (c.Element(Res_key) != null) ? c.Element(Res_key).Value : string.Empty
@@ -276,18 +276,18 @@ namespace ralvenix.forwin.view.win.model.xml.yahooauction
                                 // Every other sort key is crossed with every order entry whose key
                                 // is not "0". For example, 3 sort keys besides "0" and 2 order
                                 // keys besides "0" give 6 rows.
-                                foreach (var o2 in result2)
+                                foreach (var order in orders)
                                 {
-                                    if (o2.key != "0")
+                                    if (order.key != "0")
                                     {
                                         DataRow dr = this.model.NewRow();
                                         // The key is "sortkey,orderkey", so anything that reads
                                         // this value must split it on the comma. A sort key that
                                         // itself contains a comma would make the split ambiguous.
-                                        dr[Res_key] = o.key + "," + o2.key;
+                                        dr[Res_key] = o.key + "," + order.key;
                                         // The display text is the sort name with the order name in
                                         // parentheses, for example "Price(Ascending)".
-                                        dr[Res_value] = o.value + "(" + o2.value + ")";
+                                        dr[Res_value] = o.value + "(" + order.value + ")";
                                         this.model.Rows.Add(dr);
                                     }
                                 }
