@@ -141,7 +141,7 @@ namespace PrivateSolution3.Utility.Log {
         }
         #endregion
 
-        #region constractor
+        #region constructor
         public UtilityLog():base() {
             // Fills prefixes, parameter names and types, the directory and the extension so that a
             // new instance can log without further setup.

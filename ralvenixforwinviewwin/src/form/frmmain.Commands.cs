@@ -23,28 +23,28 @@ namespace ralvenix.forwin.view.win.form
         {
             InitializeComponent();
 
-            // execinitvm1 must come first: execinitform reads vmass for the title, and
-            // execdeserialize1 needs vmopt and vmfrm.
-            execinitvm1();
+            // execinitvmconfig must come first: execinitform reads vmass for the title, and
+            // execdeserializeform needs vmopt and vmfrm.
+            execinitvmconfig();
             execinitform();
             // Only the form and panel sizes are restored here. The user control state waits for
-            // execdeserialize2, after the site view models exist.
-            execdeserialize1();
+            // execdeserializeuc, after the site view models exist.
+            execdeserializeform();
 
             IsLoading = true;
             // The site view models are built on a worker thread so the window can appear first.
             // IsLoading stays true until the continuation finishes.
             Task.Factory.StartNew(() =>
             {
-                execinitvm2();
+                execinitvmsites();
             })
             .ContinueWith((parent) =>
             {
                 execinittooltip();
-                // execinituc must run before execdeserialize2, because the user controls restore
+                // execinituc must run before execdeserializeuc, because the user controls restore
                 // their state through the view models handed to them here.
                 execinituc();
-                execdeserialize2();
+                execdeserializeuc();
                 execversioncheck();
                 SetLayout();
 
@@ -198,8 +198,8 @@ namespace ralvenix.forwin.view.win.form
             vmfrm.SiteTabPanelSize = panel1.Size;
             vmfrm.LogPanelSize = panel39.Size;
 
-            vmfrm.AmzonJpPanelSize = panel4.Size;
-            vmfrm.AmzonJpFilterPanelSize = panel5.Size;
+            vmfrm.AmazonJpPanelSize = panel4.Size;
+            vmfrm.AmazonJpFilterPanelSize = panel5.Size;
 
             vmfrm.YahooPanelSize = panel8.Size;
             vmfrm.YahooFilterPanelSize = panel11.Size;
@@ -220,7 +220,7 @@ namespace ralvenix.forwin.view.win.form
             vmfrm.HistoryFilterPanelSize = panel50.Size;
 
             // The filters and lists are serialized in the order 1, 2, 5, 3, 6, 4, 7.
-            // execdeserialize2 uses the same order.
+            // execdeserializeuc uses the same order.
             ucsearchkeyword1.ExecSerialize(vmopt, vmfrm);
 
             ucsearchfilter1.ExecSerialize(vmopt, vmfrm);
@@ -246,7 +246,7 @@ namespace ralvenix.forwin.view.win.form
         /// Restores the form and panel layout. It runs in the constructor before the site view
         /// models exist.
         /// </summary>
-        protected void execdeserialize1()
+        protected void execdeserializeform()
         {
             if (vmopt == null || vmfrm == null)
             {
@@ -267,8 +267,8 @@ namespace ralvenix.forwin.view.win.form
             panel1.Size = vmfrm.SiteTabPanelSize;
             panel39.Size = vmfrm.LogPanelSize;
 
-            panel4.Size = vmfrm.AmzonJpPanelSize;
-            panel5.Size = vmfrm.AmzonJpFilterPanelSize;
+            panel4.Size = vmfrm.AmazonJpPanelSize;
+            panel5.Size = vmfrm.AmazonJpFilterPanelSize;
 
             panel8.Size = vmfrm.YahooPanelSize;
             panel11.Size = vmfrm.YahooFilterPanelSize;
@@ -293,7 +293,7 @@ namespace ralvenix.forwin.view.win.form
         /// Restores the user control state. It must run after execinituc has given the controls
         /// their view models.
         /// </summary>
-        protected void execdeserialize2()
+        protected void execdeserializeuc()
         {
             if (vmopt == null || vmfrm == null)
             {
@@ -342,7 +342,7 @@ namespace ralvenix.forwin.view.win.form
         /// Creates the config and assembly view models and attaches the shared import and export
         /// handlers to both config models.
         /// </summary>
-        protected void execinitvm1()
+        protected void execinitvmconfig()
         {
             vmfrm = new viewmodel.config.vmfrmstate();
             vmopt = new viewmodel.config.vmoption();
@@ -365,7 +365,7 @@ namespace ralvenix.forwin.view.win.form
         /// Runs on a worker thread from the constructor, so it must not touch controls. The event
         /// handlers are only attached here, not called.
         /// </summary>
-        protected void execinitvm2()
+        protected void execinitvmsites()
         {
             vmaj = new viewmodel.sites.vmamazonjp();
             vmy = new viewmodel.sites.vmyahoo();
@@ -377,31 +377,31 @@ namespace ralvenix.forwin.view.win.form
             vmfw = new viewmodel.sites.vmforwin();
 
             vmaj.GetItemBefore += new viewmodel.sites.vmsites.GetEventHandler(vm_GetItemBefore);
-            vmaj.GetItemAfter += new viewmodel.sites.vmsites.GetEventHandlerAfter2(vm_GetItemAfter);
+            vmaj.GetItemAfter += new viewmodel.sites.vmsites.GetItemEventHandlerAfter(vm_GetItemAfter);
 
             vmaj.RemoveItemBefore += new viewmodel.sites.vmsites.GetEventHandler(vm_RemoveItemBefore);
             vmaj.RemoveItemAfter += new viewmodel.sites.vmsites.GetEventHandler(vm_RemoveItemAfter);
 
             vmy.GetItemBefore += new viewmodel.sites.vmsites.GetEventHandler(vm_GetItemBefore);
-            vmy.GetItemAfter += new viewmodel.sites.vmsites.GetEventHandlerAfter2(vm_GetItemAfter);
+            vmy.GetItemAfter += new viewmodel.sites.vmsites.GetItemEventHandlerAfter(vm_GetItemAfter);
 
             vmy.RemoveItemBefore += new viewmodel.sites.vmsites.GetEventHandler(vm_RemoveItemBefore);
             vmy.RemoveItemAfter += new viewmodel.sites.vmsites.GetEventHandler(vm_RemoveItemAfter);
 
             vmya.GetItemBefore += new viewmodel.sites.vmsites.GetEventHandler(vm_GetItemBefore);
-            vmya.GetItemAfter += new viewmodel.sites.vmsites.GetEventHandlerAfter2(vm_GetItemAfter);
+            vmya.GetItemAfter += new viewmodel.sites.vmsites.GetItemEventHandlerAfter(vm_GetItemAfter);
 
             vmya.RemoveItemBefore += new viewmodel.sites.vmsites.GetEventHandler(vm_RemoveItemBefore);
             vmya.RemoveItemAfter += new viewmodel.sites.vmsites.GetEventHandler(vm_RemoveItemAfter);
 
             vmr.GetItemBefore += new viewmodel.sites.vmsites.GetEventHandler(vm_GetItemBefore);
-            vmr.GetItemAfter += new viewmodel.sites.vmsites.GetEventHandlerAfter2(vm_GetItemAfter);
+            vmr.GetItemAfter += new viewmodel.sites.vmsites.GetItemEventHandlerAfter(vm_GetItemAfter);
 
             vmr.RemoveItemBefore += new viewmodel.sites.vmsites.GetEventHandler(vm_RemoveItemBefore);
             vmr.RemoveItemAfter += new viewmodel.sites.vmsites.GetEventHandler(vm_RemoveItemAfter);
 
             vmra.GetItemBefore += new viewmodel.sites.vmsites.GetEventHandler(vm_GetItemBefore);
-            vmra.GetItemAfter += new viewmodel.sites.vmsites.GetEventHandlerAfter2(vm_GetItemAfter);
+            vmra.GetItemAfter += new viewmodel.sites.vmsites.GetItemEventHandlerAfter(vm_GetItemAfter);
 
             vmra.RemoveItemBefore += new viewmodel.sites.vmsites.GetEventHandler(vm_RemoveItemBefore);
             vmra.RemoveItemAfter += new viewmodel.sites.vmsites.GetEventHandler(vm_RemoveItemAfter);

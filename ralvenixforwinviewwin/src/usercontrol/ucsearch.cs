@@ -87,7 +87,7 @@ namespace ralvenix.forwin.view.win.usercontrol
                 vm.GetItemsBefore -= new vmsites.GetEventHandlerBefore(vm_GetItemsBefore);
                 vm.GetItemsAfter -= new vmsites.GetEventHandlerAfter(vm_GetItemsAfter);
                 vm.GetItemBefore -= new vmsites.GetEventHandler(vm_GetItemBefore);
-                vm.GetItemAfter -= new vmsites.GetEventHandlerAfter2(vm_GetItemAfter);
+                vm.GetItemAfter -= new vmsites.GetItemEventHandlerAfter(vm_GetItemAfter);
                 vm.UpFavoriteBefore -= new vmsites.UpEventHandler(vm_UpFavoriteBefore);
                 vm.UpFavoriteAfter -= new vmsites.UpEventHandler(vm_UpFavoriteAfter);
                 vm.GetCategoryChildrenBefore += new vmsites.GetEventHandler(vm_GetCategoryChildrenBefore);
@@ -95,7 +95,7 @@ namespace ralvenix.forwin.view.win.usercontrol
                 vm.GetItemsBefore += new vmsites.GetEventHandlerBefore(vm_GetItemsBefore);
                 vm.GetItemsAfter += new vmsites.GetEventHandlerAfter(vm_GetItemsAfter);
                 vm.GetItemBefore += new vmsites.GetEventHandler(vm_GetItemBefore);
-                vm.GetItemAfter += new vmsites.GetEventHandlerAfter2(vm_GetItemAfter);
+                vm.GetItemAfter += new vmsites.GetItemEventHandlerAfter(vm_GetItemAfter);
                 vm.UpFavoriteBefore += new vmsites.UpEventHandler(vm_UpFavoriteBefore);
                 vm.UpFavoriteAfter+=new vmsites.UpEventHandler(vm_UpFavoriteAfter);
             }

@@ -110,14 +110,14 @@ namespace ralvenix.forwin.view.win.usercontrol
             {
                 // Column13 (availability) and Column8 (favourite) are not restored, so they keep
                 // their designer or initvm widths.
-                this.Column1.Width = vmfrm.AmzonJpImageColumnWidth;
-                this.Column2.Width = vmfrm.AmzonJpItemNameColumnWidth;
-                this.Column3.Width = vmfrm.AmzonJpPriceColumnWidth;
-                this.Column4.Width = vmfrm.AmzonJpPrice1ColumnWidth;
-                this.Column5.Width = vmfrm.AmzonJpPrice2ColumnWidth;
-                this.Column6.Width = vmfrm.AmzonJpPrice3ColumnWidth;
-                this.Column7.Width = vmfrm.AmzonJpPrice4ColumnWidth;
-                this.Column12.Width = vmfrm.AmzonJpSalesRankColumnWidth;
+                this.Column1.Width = vmfrm.AmazonJpImageColumnWidth;
+                this.Column2.Width = vmfrm.AmazonJpItemNameColumnWidth;
+                this.Column3.Width = vmfrm.AmazonJpPriceColumnWidth;
+                this.Column4.Width = vmfrm.AmazonJpPrice1ColumnWidth;
+                this.Column5.Width = vmfrm.AmazonJpPrice2ColumnWidth;
+                this.Column6.Width = vmfrm.AmazonJpPrice3ColumnWidth;
+                this.Column7.Width = vmfrm.AmazonJpPrice4ColumnWidth;
+                this.Column12.Width = vmfrm.AmazonJpSalesRankColumnWidth;
             }
         }
 
@@ -134,14 +134,14 @@ namespace ralvenix.forwin.view.win.usercontrol
 
             if (typeof(vmamazonjp) == this.vm.GetType())
             {
-                vmfrm.AmzonJpImageColumnWidth = this.Column1.Width;
-                vmfrm.AmzonJpItemNameColumnWidth = this.Column2.Width;
-                vmfrm.AmzonJpPriceColumnWidth = this.Column3.Width;
-                vmfrm.AmzonJpPrice1ColumnWidth = this.Column4.Width;
-                vmfrm.AmzonJpPrice2ColumnWidth = this.Column5.Width;
-                vmfrm.AmzonJpPrice3ColumnWidth = this.Column6.Width;
-                vmfrm.AmzonJpPrice4ColumnWidth = this.Column7.Width;
-                vmfrm.AmzonJpSalesRankColumnWidth = this.Column12.Width;
+                vmfrm.AmazonJpImageColumnWidth = this.Column1.Width;
+                vmfrm.AmazonJpItemNameColumnWidth = this.Column2.Width;
+                vmfrm.AmazonJpPriceColumnWidth = this.Column3.Width;
+                vmfrm.AmazonJpPrice1ColumnWidth = this.Column4.Width;
+                vmfrm.AmazonJpPrice2ColumnWidth = this.Column5.Width;
+                vmfrm.AmazonJpPrice3ColumnWidth = this.Column6.Width;
+                vmfrm.AmazonJpPrice4ColumnWidth = this.Column7.Width;
+                vmfrm.AmazonJpSalesRankColumnWidth = this.Column12.Width;
             }
         }
 

@@ -71,21 +71,21 @@ namespace ralvenix.forwin.view.win.viewmodel.config
         /// <summary>
         /// Amazon.co.jpパネルのサイズ
         /// </summary>
-        public Size AmzonJpPanelSize
+        public Size AmazonJpPanelSize
         {
             // The Amzon spelling is part of the property and model member names; renaming one side
             // alone breaks the pass-through.
-            get { return this.frmstate.AmzonJpPanelSize; }
-            set { this.frmstate.AmzonJpPanelSize = value; }
+            get { return this.frmstate.AmazonJpPanelSize; }
+            set { this.frmstate.AmazonJpPanelSize = value; }
         }
 
         /// <summary>
         /// Amazon.co.jpフィルターパネルのサイズ
         /// </summary>
-        public Size AmzonJpFilterPanelSize
+        public Size AmazonJpFilterPanelSize
         {
-            get { return this.frmstate.AmzonJpFilterPanelSize; }
-            set { this.frmstate.AmzonJpFilterPanelSize = value; }
+            get { return this.frmstate.AmazonJpFilterPanelSize; }
+            set { this.frmstate.AmazonJpFilterPanelSize = value; }
         }
 
         /// <summary>
@@ -199,75 +199,75 @@ namespace ralvenix.forwin.view.win.viewmodel.config
         /// <summary>
         /// AmazonJpImageのカラム幅
         /// </summary>
-        public int AmzonJpImageColumnWidth
+        public int AmazonJpImageColumnWidth
         {
             // Column widths are plain ints passed through unchecked; zero or negative values reach
             // the grid as stored.
-            get { return this.frmstate.AmzonJpImageColumnWidth; }
-            set { this.frmstate.AmzonJpImageColumnWidth = value; }
+            get { return this.frmstate.AmazonJpImageColumnWidth; }
+            set { this.frmstate.AmazonJpImageColumnWidth = value; }
         }
 
         /// <summary>
         /// AmazonJpItemNameのカラム幅
         /// </summary>
-        public int AmzonJpItemNameColumnWidth
+        public int AmazonJpItemNameColumnWidth
         {
-            get { return this.frmstate.AmzonJpItemNameColumnWidth; }
-            set { this.frmstate.AmzonJpItemNameColumnWidth = value; }
+            get { return this.frmstate.AmazonJpItemNameColumnWidth; }
+            set { this.frmstate.AmazonJpItemNameColumnWidth = value; }
         }
 
         /// <summary>
         /// AmazonJpPriceのカラム幅
         /// </summary>
-        public int AmzonJpPriceColumnWidth
+        public int AmazonJpPriceColumnWidth
         {
-            get { return this.frmstate.AmzonJpPriceColumnWidth; }
-            set { this.frmstate.AmzonJpPriceColumnWidth = value; }
+            get { return this.frmstate.AmazonJpPriceColumnWidth; }
+            set { this.frmstate.AmazonJpPriceColumnWidth = value; }
         }
 
         /// <summary>
         /// AmazonJpPrice1のカラム幅
         /// </summary>
-        public int AmzonJpPrice1ColumnWidth
+        public int AmazonJpPrice1ColumnWidth
         {
-            get { return this.frmstate.AmzonJpPrice1ColumnWidth; }
-            set { this.frmstate.AmzonJpPrice1ColumnWidth = value; }
+            get { return this.frmstate.AmazonJpPrice1ColumnWidth; }
+            set { this.frmstate.AmazonJpPrice1ColumnWidth = value; }
         }
 
         /// <summary>
         /// AmazonJpPrice2のカラム幅
         /// </summary>
-        public int AmzonJpPrice2ColumnWidth
+        public int AmazonJpPrice2ColumnWidth
         {
-            get { return this.frmstate.AmzonJpPrice2ColumnWidth; }
-            set { this.frmstate.AmzonJpPrice2ColumnWidth = value; }
+            get { return this.frmstate.AmazonJpPrice2ColumnWidth; }
+            set { this.frmstate.AmazonJpPrice2ColumnWidth = value; }
         }
 
         /// <summary>
         /// AmazonJpPrice3のカラム幅
         /// </summary>
-        public int AmzonJpPrice3ColumnWidth
+        public int AmazonJpPrice3ColumnWidth
         {
-            get { return this.frmstate.AmzonJpPrice3ColumnWidth; }
-            set { this.frmstate.AmzonJpPrice3ColumnWidth = value; }
+            get { return this.frmstate.AmazonJpPrice3ColumnWidth; }
+            set { this.frmstate.AmazonJpPrice3ColumnWidth = value; }
         }
 
         /// <summary>
         /// AmazonJpPrice4のカラム幅
         /// </summary>
-        public int AmzonJpPrice4ColumnWidth
+        public int AmazonJpPrice4ColumnWidth
         {
-            get { return this.frmstate.AmzonJpPrice4ColumnWidth; }
-            set { this.frmstate.AmzonJpPrice4ColumnWidth = value; }
+            get { return this.frmstate.AmazonJpPrice4ColumnWidth; }
+            set { this.frmstate.AmazonJpPrice4ColumnWidth = value; }
         }
 
         /// <summary>
         /// AmazonJpSalesRankのカラム幅
         /// </summary>
-        public int AmzonJpSalesRankColumnWidth
+        public int AmazonJpSalesRankColumnWidth
         {
-            get { return this.frmstate.AmzonJpSalesRankColumnWidth; }
-            set { this.frmstate.AmzonJpSalesRankColumnWidth = value; }
+            get { return this.frmstate.AmazonJpSalesRankColumnWidth; }
+            set { this.frmstate.AmazonJpSalesRankColumnWidth = value; }
         }
 
         /// <summary>

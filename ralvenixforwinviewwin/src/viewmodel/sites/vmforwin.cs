@@ -48,7 +48,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
         #endregion
         #endregion
 
-        #region constractor
+        #region constructor
 
         /// <summary>
         /// デフォルトコンストラクタ

@@ -740,7 +740,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
         /// <summary>
         /// ハンドラ：アイテム取得
         /// </summary>
-        public event GetEventHandlerAfter2 GetItemAfter;
+        public event GetItemEventHandlerAfter GetItemAfter;
 
         /// <summary>
         /// 対象サイトのデフォルトのアイテム取得メソッド　
@@ -1142,7 +1142,7 @@ namespace ralvenix.forwin.view.win.viewmodel.sites
         /// <summary>
         /// アイテムページを開くイベント実行時のプロパティ　
         /// </summary>
-        public delegate void GetEventHandlerAfter2(object sender, string itemurl);
+        public delegate void GetItemEventHandlerAfter(object sender, string itemurl);
 
         /// <summary>
         /// リストのアイテムクリック処理　の　基本ハンドラ定義

@@ -58,12 +58,12 @@ namespace ralvenix.forwin.view.win.model.config.frmstate
             get { return Properties.Settings.Default.frmmain_tabControl1_SelectedIndex; }
             set { Properties.Settings.Default.frmmain_tabControl1_SelectedIndex = value; }
         }
-        public System.Drawing.Size AmzonJpPanelSize
+        public System.Drawing.Size AmazonJpPanelSize
         {
             get { return Properties.Settings.Default.frmmain_panel1_panel4_size; }
             set { Properties.Settings.Default.frmmain_panel1_panel4_size = value; }
         }
-        public System.Drawing.Size AmzonJpFilterPanelSize
+        public System.Drawing.Size AmazonJpFilterPanelSize
         {
             get { return Properties.Settings.Default.frmmain_panel1_panel4_panel5_size; }
             set { Properties.Settings.Default.frmmain_panel1_panel4_panel5_size = value; }
@@ -133,37 +133,37 @@ namespace ralvenix.forwin.view.win.model.config.frmstate
         /// column number means the same kind of column across lists, for example Column1 for the
         /// image and Column2 for the item name. Not every list stores every column.
         /// </summary>
-        public int AmzonJpImageColumnWidth
+        public int AmazonJpImageColumnWidth
         {
             get { return Properties.Settings.Default.frmmain_ucsearchlist1_Column1_width; }
             set { Properties.Settings.Default.frmmain_ucsearchlist1_Column1_width = value; }
         }
-        public int AmzonJpItemNameColumnWidth
+        public int AmazonJpItemNameColumnWidth
         {
             get { return Properties.Settings.Default.frmmain_ucsearchlist1_Column2_width; }
             set { Properties.Settings.Default.frmmain_ucsearchlist1_Column2_width = value; }
         }
-        public int AmzonJpPriceColumnWidth
+        public int AmazonJpPriceColumnWidth
         {
             get { return Properties.Settings.Default.frmmain_ucsearchlist1_Column3_width; }
             set { Properties.Settings.Default.frmmain_ucsearchlist1_Column3_width = value; }
         }
-        public int AmzonJpPrice1ColumnWidth
+        public int AmazonJpPrice1ColumnWidth
         {
             get { return Properties.Settings.Default.frmmain_ucsearchlist1_Column4_width; }
             set { Properties.Settings.Default.frmmain_ucsearchlist1_Column4_width = value; }
         }
-        public int AmzonJpPrice2ColumnWidth
+        public int AmazonJpPrice2ColumnWidth
         {
             get { return Properties.Settings.Default.frmmain_ucsearchlist1_Column5_width; }
             set { Properties.Settings.Default.frmmain_ucsearchlist1_Column5_width = value; }
         }
-        public int AmzonJpPrice3ColumnWidth
+        public int AmazonJpPrice3ColumnWidth
         {
             get { return Properties.Settings.Default.frmmain_ucsearchlist1_Column6_width; }
             set { Properties.Settings.Default.frmmain_ucsearchlist1_Column6_width = value; }
         }
-        public int AmzonJpPrice4ColumnWidth
+        public int AmazonJpPrice4ColumnWidth
         {
             get { return Properties.Settings.Default.frmmain_ucsearchlist1_Column7_width; }
             set { Properties.Settings.Default.frmmain_ucsearchlist1_Column7_width = value; }
@@ -171,7 +171,7 @@ namespace ralvenix.forwin.view.win.model.config.frmstate
         /// <summary>
         /// The sales rank column is Column12, not the next number after Column7.
         /// </summary>
-        public int AmzonJpSalesRankColumnWidth
+        public int AmazonJpSalesRankColumnWidth
         {
             get { return Properties.Settings.Default.frmmain_ucsearchlist1_Column12_width; }
             set { Properties.Settings.Default.frmmain_ucsearchlist1_Column12_width = value; }
@@ -1239,8 +1239,8 @@ namespace ralvenix.forwin.view.win.model.config.frmstate
             xd.DocumentElement.AppendChild(createitemnode(xd, "LogPanelSize", LogPanelSize));
             // The tab index is written as plain integer text and read back with getvaluetoint.
             xd.DocumentElement.AppendChild(createitemnode(xd, "SiteTabControlSelectedIndex", SiteTabControlSelectedIndex.ToString()));
-            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPanelSize", AmzonJpPanelSize));
-            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpFilterPanelSize", AmzonJpFilterPanelSize));
+            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPanelSize", AmazonJpPanelSize));
+            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpFilterPanelSize", AmazonJpFilterPanelSize));
             xd.DocumentElement.AppendChild(createitemnode(xd, "YahooPanelSize", YahooPanelSize));
             xd.DocumentElement.AppendChild(createitemnode(xd, "YahooFilterPanelSize", YahooFilterPanelSize));
             xd.DocumentElement.AppendChild(createitemnode(xd, "YahooAuctionPanelSize", YahooAuctionPanelSize));
@@ -1255,14 +1255,14 @@ namespace ralvenix.forwin.view.win.model.config.frmstate
             xd.DocumentElement.AppendChild(createitemnode(xd, "HistoryFilterPanelSize", HistoryFilterPanelSize));
             // Column widths are written as integer text, one node per column, in the order used by
             // the column properties.
-            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpImageColumnWidth", AmzonJpImageColumnWidth.ToString()));
-            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpItemNameColumnWidth", AmzonJpItemNameColumnWidth.ToString()));
-            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPriceColumnWidth", AmzonJpPriceColumnWidth.ToString()));
-            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPrice1ColumnWidth", AmzonJpPrice1ColumnWidth.ToString()));
-            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPrice2ColumnWidth", AmzonJpPrice2ColumnWidth.ToString()));
-            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPrice3ColumnWidth", AmzonJpPrice3ColumnWidth.ToString()));
-            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPrice4ColumnWidth", AmzonJpPrice4ColumnWidth.ToString()));
-            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpSalesRankColumnWidth", AmzonJpSalesRankColumnWidth.ToString()));
+            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpImageColumnWidth", AmazonJpImageColumnWidth.ToString()));
+            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpItemNameColumnWidth", AmazonJpItemNameColumnWidth.ToString()));
+            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPriceColumnWidth", AmazonJpPriceColumnWidth.ToString()));
+            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPrice1ColumnWidth", AmazonJpPrice1ColumnWidth.ToString()));
+            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPrice2ColumnWidth", AmazonJpPrice2ColumnWidth.ToString()));
+            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPrice3ColumnWidth", AmazonJpPrice3ColumnWidth.ToString()));
+            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpPrice4ColumnWidth", AmazonJpPrice4ColumnWidth.ToString()));
+            xd.DocumentElement.AppendChild(createitemnode(xd, "AmzonJpSalesRankColumnWidth", AmazonJpSalesRankColumnWidth.ToString()));
             xd.DocumentElement.AppendChild(createitemnode(xd, "YahooImageColumnWidth", YahooImageColumnWidth.ToString()));
             xd.DocumentElement.AppendChild(createitemnode(xd, "YahooItemNameColumnWidth", YahooItemNameColumnWidth.ToString()));
             xd.DocumentElement.AppendChild(createitemnode(xd, "YahooPriceColumnWidth", YahooPriceColumnWidth.ToString()));
@@ -1487,8 +1487,8 @@ namespace ralvenix.forwin.view.win.model.config.frmstate
             LogPanelSize = getvaluetosize(xd, "LogPanelSize", LogPanelSize);
             // The imported index is stored without being checked against the tab count.
             SiteTabControlSelectedIndex = getvaluetoint(xd, "SiteTabControlSelectedIndex", SiteTabControlSelectedIndex);
-            AmzonJpPanelSize = getvaluetosize(xd, "AmzonJpPanelSize", AmzonJpPanelSize);
-            AmzonJpFilterPanelSize = getvaluetosize(xd, "AmzonJpFilterPanelSize", AmzonJpFilterPanelSize);
+            AmazonJpPanelSize = getvaluetosize(xd, "AmzonJpPanelSize", AmazonJpPanelSize);
+            AmazonJpFilterPanelSize = getvaluetosize(xd, "AmzonJpFilterPanelSize", AmazonJpFilterPanelSize);
             YahooPanelSize = getvaluetosize(xd, "YahooPanelSize", YahooPanelSize);
             YahooFilterPanelSize = getvaluetosize(xd, "YahooFilterPanelSize", YahooFilterPanelSize);
             YahooAuctionPanelSize = getvaluetosize(xd, "YahooAuctionPanelSize", YahooAuctionPanelSize);
@@ -1503,14 +1503,14 @@ namespace ralvenix.forwin.view.win.model.config.frmstate
             HistoryFilterPanelSize = getvaluetosize(xd, "HistoryFilterPanelSize", HistoryFilterPanelSize);
             // Widths are assigned as read. Zero or negative values from a file are not rejected
             // here.
-            AmzonJpImageColumnWidth = getvaluetoint(xd, "AmzonJpImageColumnWidth", AmzonJpImageColumnWidth);
-            AmzonJpItemNameColumnWidth = getvaluetoint(xd, "AmzonJpItemNameColumnWidth", AmzonJpItemNameColumnWidth);
-            AmzonJpPriceColumnWidth = getvaluetoint(xd, "AmzonJpPriceColumnWidth", AmzonJpPriceColumnWidth);
-            AmzonJpPrice1ColumnWidth = getvaluetoint(xd, "AmzonJpPrice1ColumnWidth", AmzonJpPrice1ColumnWidth);
-            AmzonJpPrice2ColumnWidth = getvaluetoint(xd, "AmzonJpPrice2ColumnWidth", AmzonJpPrice2ColumnWidth);
-            AmzonJpPrice3ColumnWidth = getvaluetoint(xd, "AmzonJpPrice3ColumnWidth", AmzonJpPrice3ColumnWidth);
-            AmzonJpPrice4ColumnWidth = getvaluetoint(xd, "AmzonJpPrice4ColumnWidth", AmzonJpPrice4ColumnWidth);
-            AmzonJpSalesRankColumnWidth = getvaluetoint(xd, "AmzonJpSalesRankColumnWidth", AmzonJpSalesRankColumnWidth);
+            AmazonJpImageColumnWidth = getvaluetoint(xd, "AmzonJpImageColumnWidth", AmazonJpImageColumnWidth);
+            AmazonJpItemNameColumnWidth = getvaluetoint(xd, "AmzonJpItemNameColumnWidth", AmazonJpItemNameColumnWidth);
+            AmazonJpPriceColumnWidth = getvaluetoint(xd, "AmzonJpPriceColumnWidth", AmazonJpPriceColumnWidth);
+            AmazonJpPrice1ColumnWidth = getvaluetoint(xd, "AmzonJpPrice1ColumnWidth", AmazonJpPrice1ColumnWidth);
+            AmazonJpPrice2ColumnWidth = getvaluetoint(xd, "AmzonJpPrice2ColumnWidth", AmazonJpPrice2ColumnWidth);
+            AmazonJpPrice3ColumnWidth = getvaluetoint(xd, "AmzonJpPrice3ColumnWidth", AmazonJpPrice3ColumnWidth);
+            AmazonJpPrice4ColumnWidth = getvaluetoint(xd, "AmzonJpPrice4ColumnWidth", AmazonJpPrice4ColumnWidth);
+            AmazonJpSalesRankColumnWidth = getvaluetoint(xd, "AmzonJpSalesRankColumnWidth", AmazonJpSalesRankColumnWidth);
             YahooImageColumnWidth = getvaluetoint(xd, "YahooImageColumnWidth", YahooImageColumnWidth);
             YahooItemNameColumnWidth = getvaluetoint(xd, "YahooItemNameColumnWidth", YahooItemNameColumnWidth);
             YahooPriceColumnWidth = getvaluetoint(xd, "YahooPriceColumnWidth", YahooPriceColumnWidth);
