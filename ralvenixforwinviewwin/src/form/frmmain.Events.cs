@@ -281,7 +281,7 @@ namespace ralvenix.forwin.view.win.form
         /// 実行：検索メニューに対応したタブページを選択
         /// </summary>
         /// <param name="tsi"></param>
-        protected void execselectectab(ToolStripItem tsi)
+        protected void execselecttab(ToolStripItem tsi)
         {
             if (tsi == searchAmazonJpToolStripMenuItem)
             {
@@ -645,7 +645,7 @@ namespace ralvenix.forwin.view.win.form
 
         private void searchToolStripMenuItem_DropDownItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            execselectectab(e.ClickedItem);
+            execselecttab(e.ClickedItem);
         }
 
         private void itemToolStripMenuItem_DropDownOpening(object sender, EventArgs e)

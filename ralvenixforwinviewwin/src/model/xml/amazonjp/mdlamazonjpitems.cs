@@ -202,9 +202,9 @@ namespace ralvenix.forwin.view.win.model.xml.amazonjp {
           // Caps the page count by search category: 5 pages when no index or the All index is set,
           // otherwise 10. Example: TotalPages 37 with a specific index gives 10.
           if (string.IsNullOrEmpty(SelSearchIndex) || SelSearchIndex == Req_ISSearchIndex_Val_All)
-            maxpages = 5;
+            maxpages = Res_TotalPages_Max_All;
           else
-            maxpages = 10;
+            maxpages = Res_TotalPages_Max;
           totalpages = totalpages > maxpages ? maxpages : totalpages;
         }
         return totalpages;
