@@ -65,42 +65,42 @@ namespace ralvenix.forwin.view.win.usercontrol
             //全検索モード
             iskeywordsearch = true;
             bool isexec;
-            foreach (vmsites vms1 in vms)
+            foreach (vmsites sitevm in vms)
             {
                 isexec = false;
                 //全検索可
-                if (vms1.GetType() == typeof(vmamazonjp) && vmopt.IsAllSearchAmazonJp)
+                if (sitevm.GetType() == typeof(vmamazonjp) && vmopt.IsAllSearchAmazonJp)
                 {
                     isexec = true;
                 }
-                else if (vms1.GetType() == typeof(vmyahoo) && vmopt.IsAllSearchYahoo)
+                else if (sitevm.GetType() == typeof(vmyahoo) && vmopt.IsAllSearchYahoo)
                 {
                     isexec = true;
                 }
-                else if (vms1.GetType() == typeof(vmyahooauction) && vmopt.IsAllSearchYahooAuction)
+                else if (sitevm.GetType() == typeof(vmyahooauction) && vmopt.IsAllSearchYahooAuction)
                 {
                     isexec = true;
                 }
-                else if (vms1.GetType() == typeof(vmrakuten) && vmopt.IsAllSearchRakuten)
+                else if (sitevm.GetType() == typeof(vmrakuten) && vmopt.IsAllSearchRakuten)
                 {
                     isexec = true;
                 }
-                else if (vms1.GetType() == typeof(vmrakutenauction) && vmopt.IsAllSearchRakutenAuction)
+                else if (sitevm.GetType() == typeof(vmrakutenauction) && vmopt.IsAllSearchRakutenAuction)
                 {
                     isexec = true;
                 }
-                else if (vms1.GetType() == typeof(vmfavorite) && vmopt.IsAllSearchFavorite)
+                else if (sitevm.GetType() == typeof(vmfavorite) && vmopt.IsAllSearchFavorite)
                 {
                     isexec = true;
                 }
-                else if (vms1.GetType() == typeof(vmhistory) && vmopt.IsAllSearchHistory)
+                else if (sitevm.GetType() == typeof(vmhistory) && vmopt.IsAllSearchHistory)
                 {
                     isexec = true;
                 }
                 //検索実効
                 if (isexec)
                 {
-                    vms1.GetItems(this);
+                    sitevm.GetItems(this);
                 }
             }
         }

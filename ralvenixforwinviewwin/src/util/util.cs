@@ -50,14 +50,14 @@ namespace ralvenix.forwin.view.win.util
             {
                 // A new logger is built for every message and writes to a file in the program
                 // folder; AllLog level lets normal, warning and error entries all through.
-                UtilityLog hist = new UtilityLog()
+                UtilityLog log = new UtilityLog()
                 {
                     LogOutKind = UtilityLog.EnumLogOutKind.OutFile,
                     LogDir = System.Windows.Forms.Application.StartupPath,
                     LogLevel = UtilityLog.EnumLogLevel.AllLog,
                 };
                 // The current process name is passed along with each entry.
-                hist.WriteLog(logtext,System.Diagnostics.Process.GetCurrentProcess().ProcessName,logkind);
+                log.WriteLog(logtext,System.Diagnostics.Process.GetCurrentProcess().ProcessName,logkind);
             }
             catch { }
         }
