@@ -60,7 +60,7 @@ namespace ralvenix.forwin.view.win.model.database.favorite
                         itemid = x[Col_item_id] != null ? x[Col_item_id].ToString() : string.Empty,
                         itemsite = x[Col_item_site] != null ? x[Col_item_site].ToString() : string.Empty,
                         itemname = x[Col_item_name] != null ? x[Col_item_name].ToString() : string.Empty,
-                        comment = x["comment"] != null ? x["comment"].ToString() : string.Empty,
+                        comment = x[Col_comment] != null ? x[Col_comment].ToString() : string.Empty,
                         insdate = x[Col_ins_date] != null ? x[Col_ins_date].ToString() : string.Empty,
                         update = x[Col_up_date] != null ? x[Col_up_date].ToString() : string.Empty };
 
@@ -72,7 +72,7 @@ namespace ralvenix.forwin.view.win.model.database.favorite
                 newmodel.Columns.Add(Items_Col_ItemId);
                 newmodel.Columns.Add(Items_Col_SiteId);
                 newmodel.Columns.Add(Items_Col_Name);
-                newmodel.Columns.Add("comment");
+                newmodel.Columns.Add(Items_Col_Comment);
                 newmodel.Columns.Add(Items_Col_InsDate);
                 newmodel.Columns.Add(Items_Col_UpDate);
                 // Two extra columns with no database counterpart: every row read from this table
@@ -86,7 +86,7 @@ namespace ralvenix.forwin.view.win.model.database.favorite
                     rownew[Items_Col_ItemId] = item.itemid;
                     rownew[Items_Col_SiteId] = item.itemsite;
                     rownew[Items_Col_Name] = item.itemname;
-                    rownew["comment"] = item.comment;
+                    rownew[Items_Col_Comment] = item.comment;
                     rownew[Items_Col_InsDate] = item.insdate;
                     rownew[Items_Col_UpDate] = item.update;
                     // Always true here because every row comes from the favourites table.

@@ -328,7 +328,7 @@ namespace ralvenix.forwin.view.win.model.xml.amazonjp
                 if (issuccess)
                 {
                     var items = apiresponse.Descendants(Res_amazonmst)
-                                                   .Select(c => new { siteid = c.Element("siteid") != null ? c.Element("siteid").Value : string.Empty });
+                                                   .Select(c => new { siteid = c.Element(Res_siteid) != null ? c.Element(Res_siteid).Value : string.Empty });
                     // Zero or several amazonmst elements both give an empty string, so a
                     // duplicated settings block reads as missing rather than picking one.
                     if (items.Count() == 1) retVal =items.ElementAt(0).siteid;

@@ -95,7 +95,7 @@ namespace ralvenix.forwin.view.win.model.xml.amazonjp
                 model.Columns.Add(Items_Col_ItemId);
                 model.Columns.Add(Items_Col_Name);
                 model.Columns.Add(Items_Col_UrlItem);
-                model.Columns.Add("siteid");
+                model.Columns.Add(Items_Col_SiteId);
                 model.Columns.Add(new DataColumn(Items_Col_IsFavorite, typeof(bool)));
                 model.Columns.Add(Items_Col_FavoriteId);
                 model.Columns.Add(new DataColumn(Items_Col_IsHistory, typeof(bool)));
@@ -108,7 +108,7 @@ namespace ralvenix.forwin.view.win.model.xml.amazonjp
                 if (siteconfig != null)
                 { row[Items_Col_UrlItem] = siteconfig.PageItem + HttpUtility.UrlEncode(SelItemId); }
                 // Copies the nullable site id, so an unparsed SiteID leaves this cell empty.
-                row["siteid"] = favorites.SelItemSite;
+                row[Items_Col_SiteId] = favorites.SelItemSite;
 
                 // Only an exact single match counts as a favorite; zero or several matches are
                 // treated as not a favorite and no favorite id is set.

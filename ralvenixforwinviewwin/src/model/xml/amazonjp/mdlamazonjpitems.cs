@@ -325,7 +325,7 @@ namespace ralvenix.forwin.view.win.model.xml.amazonjp {
         model.Columns.Add(Items_Col_FavoriteId);
         // The siteid column is always added, even when no site config is set. In that case each
         // row holds 0.
-        model.Columns.Add("siteid");
+        model.Columns.Add(Items_Col_SiteId);
         foreach (var s in result) {
           var row = model.NewRow();
 	        // Sums new, used, collectible and refurbished offer counts. Only this total decides
@@ -363,7 +363,7 @@ namespace ralvenix.forwin.view.win.model.xml.amazonjp {
           row[Items_Col_SalesRank] = string.IsNullOrEmpty(s.salesrank) ? "-" : s.salesrank + "位";
           row[Items_Col_IsFavorite] = s.isfavorite;
           row[Items_Col_FavoriteId] = s.favoriteid;
-          row["siteid"] = s.siteid;
+          row[Items_Col_SiteId] = s.siteid;
           model.Rows.Add(row);
         }
       } catch (Exception e) {

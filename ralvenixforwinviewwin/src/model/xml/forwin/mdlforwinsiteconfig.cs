@@ -193,21 +193,18 @@ namespace ralvenix.forwin.view.win.model.xml.forwin
                     var list = from c in apiresponse.Descendants(Res_sites).Elements(Res_item).OrderBy(c => int.Parse(c.Element(Res_order).Value))
                                select new
                                {
-                                   // The site id element name is written as a literal here, unlike
-                                   // the other element names, so renaming it needs this line and
-                                   // the two uses below changed together.
-                                   siteid = c.Element("siteid") != null ? c.Element("siteid").Value : string.Empty,
+                                   siteid = c.Element(Res_siteid) != null ? c.Element(Res_siteid).Value : string.Empty,
                                    sitename = c.Element(Res_sitename) != null ? c.Element(Res_sitename).Value : string.Empty,
                                    imageindex = c.Element(Res_imageindex) != null ? c.Element(Res_imageindex).Value : string.Empty,
                                };
 
-                    this.model.Columns.Add("siteid");
+                    this.model.Columns.Add(Res_siteid);
                     this.model.Columns.Add(Res_sitename);
                     this.model.Columns.Add(Res_imageindex);
                     foreach (var n in list)
                     {
                         DataRow row = this.model.NewRow();
-                        row["siteid"] = n.siteid;
+                        row[Res_siteid] = n.siteid;
                         row[Res_sitename] = n.sitename;
                         row[Res_imageindex] = n.imageindex;
                         this.model.Rows.Add(row);

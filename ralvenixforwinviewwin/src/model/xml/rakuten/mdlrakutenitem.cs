@@ -108,7 +108,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                 this.model.Columns.Add(Items_Col_UrlItem);
                 // Column order and names follow the favourites table, so rows can be matched
                 // against it.
-                this.model.Columns.Add("siteid");
+                this.model.Columns.Add(Items_Col_SiteId);
                 this.model.Columns.Add(Items_Col_IsFavorite, typeof(bool));
                 this.model.Columns.Add(Items_Col_FavoriteId);
                 this.model.Columns.Add(Items_Col_IsHistory, typeof(bool));
@@ -125,7 +125,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     // address.
                     newrow[Items_Col_UrlItem] = siteconfig.PageItem + System.Web.HttpUtility.UrlEncode(SelItemCode);
                 }
-                newrow["siteid"] = favorites.SelItemSite;
+                newrow[Items_Col_SiteId] = favorites.SelItemSite;
                 #endregion
                 // The item counts as a favourite only when the lookup returns exactly one row.
                 // Zero rows, or more than one, give false.

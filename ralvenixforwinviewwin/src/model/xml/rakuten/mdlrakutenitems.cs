@@ -577,7 +577,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
 				// kept, and items with no favourite row get a null row. An item matching two
 				// favourite rows appears twice. The join key reads itemCode without a null check,
 				// so an item without one throws and lands in the catch.
-				var Items = apiresponse.Descendants(ns + Res_ItemSearch).Elements(Res_Items).Elements(Res_Item).GroupJoin(
+				var items = apiresponse.Descendants(ns + Res_ItemSearch).Elements(Res_Items).Elements(Res_Item).GroupJoin(
 									favorites.Model.Rows.Cast<System.Data.DataRow>(),
 									x => x.Element(Res_itemCode).Value,
 									y => y[Items_Col_ItemId].ToString(),
@@ -604,14 +604,14 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
 				model.Columns.Add(new DataColumn(Items_Col_Image, typeof(Image)));
 				model.Columns.Add(Items_Col_Name);
 				model.Columns.Add(Items_Col_Price1);
-				model.Columns.Add(new DataColumn("availability", typeof(Image)));
+				model.Columns.Add(new DataColumn(Items_Col_Availability, typeof(Image)));
 				model.Columns.Add(Items_Col_ReviewAverage);
 				model.Columns.Add(Items_Col_ReviewCount);
 				model.Columns.Add(Items_Col_ShopName);
 				model.Columns.Add(new DataColumn(Items_Col_IsFavorite, typeof(bool)));
 				model.Columns.Add(Items_Col_FavoriteId);
-				model.Columns.Add("siteid");
-				foreach (var itm in Items)
+				model.Columns.Add(Items_Col_SiteId);
+				foreach (var itm in items)
 				{
 					System.Data.DataRow rw = model.NewRow();
 					rw[Items_Col_ItemId] = itm.itemcode;
@@ -624,7 +624,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
 					rw[Items_Col_Price1] =
 						"￥" + int.Parse(itm.itemprice).ToString("#,#")
 						+ Environment.NewLine + ((itm.taxflag == Res_taxFlag_val) ? "（税別）" : "（税込）");
-					rw["availability"] = string.IsNullOrEmpty(itm.availability) || itm.availability != Items_Col_Availability_val_instock
+					rw[Items_Col_Availability] = string.IsNullOrEmpty(itm.availability) || itm.availability != Items_Col_Availability_val_instock
 						? g.StockNg : g.StockOk;
 					// An empty average or shop name shows "-" rather than a blank cell.
 					rw[Items_Col_ReviewAverage] = string.IsNullOrEmpty(itm.reviewaverage) ? "-" : itm.reviewaverage;
@@ -635,7 +635,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
 					rw[Items_Col_IsFavorite] = itm.isfavorite;
 					rw[Items_Col_FavoriteId] = itm.favoriteid;
 					// siteid is stored in an untyped string column, so 3 becomes "3".
-					rw["siteid"] = itm.siteid;
+					rw[Items_Col_SiteId] = itm.siteid;
 					model.Rows.Add(rw);
 				}
 			}

@@ -270,7 +270,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                             {
                                 // The element name is written out here while the other site fields
                                 // use Res_ constants.
-                                siteid = c.Element("siteid") != null ? c.Element("siteid").Value : string.Empty,
+                                siteid = c.Element(Res_siteid) != null ? c.Element(Res_siteid).Value : string.Empty,
                             };
 
                     // Exactly one master element is required; zero or several give an empty string

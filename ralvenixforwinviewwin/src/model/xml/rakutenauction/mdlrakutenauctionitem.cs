@@ -88,7 +88,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                 this.model.Columns.Add( Items_Col_ItemId );
                 this.model.Columns.Add( Items_Col_Name );
                 this.model.Columns.Add( Items_Col_UrlItem );
-                this.model.Columns.Add( "siteid" );
+                this.model.Columns.Add(Items_Col_SiteId);
                 this.model.Columns.Add( new DataColumn( Items_Col_IsFavorite, typeof( bool ) ) );
                 this.model.Columns.Add( Items_Col_FavoriteId );
                 this.model.Columns.Add( new DataColumn( Items_Col_IsHistory, typeof( bool ) ) );
@@ -103,7 +103,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                     // Without siteconfig the URL column is left unset.
                     dr[Items_Col_UrlItem] = this.siteconfig.PageItem + HttpUtility.UrlEncode( this.SelItemCode );
                 }
-                dr["siteid"] = this.favorites.SelItemSite;
+                dr[Items_Col_SiteId] = this.favorites.SelItemSite;
 
                 // Marked as a favourite only when exactly one favourites row matches.
                 if( this.favorites.Model.Rows.Count == 1 )

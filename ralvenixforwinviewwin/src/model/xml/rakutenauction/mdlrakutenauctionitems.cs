@@ -323,7 +323,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                 model.Columns.Add(new DataColumn(Items_Col_IsFavorite, typeof(bool)));
                 model.Columns.Add(Items_Col_FavoriteId);
                 // Filled with the favourites site id, or 0 when there is none.
-                model.Columns.Add("siteid");
+                model.Columns.Add(Items_Col_SiteId);
                 foreach (var a in query)
                 {
                     DataRow row = model.NewRow();
@@ -349,7 +349,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                     row[Items_Col_StartTime] = string.IsNullOrEmpty(a.starttime) ? "-" : DateTime.Parse(a.starttime).ToString("yyyy/MM/dd HH:mm:ss");
                     row[Items_Col_IsFavorite] = a.isfavorite;
                     row[Items_Col_FavoriteId] = a.favoriteid;
-                    row["siteid"] = a.siteid;
+                    row[Items_Col_SiteId] = a.siteid;
                     model.Rows.Add(row);
                 }
             }

@@ -191,9 +191,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakutenauction
                     var rakutenauctionmst = from c in apiresponse.Descendants(Res_rakutenauctionmst)
                                                   select new
                                                   {
-                                                      // This is the only field looked up by a literal name
-                                                      // rather than a Res_ constant.
-                                                      siteid = (c.Element("siteid") != null) ? c.Element("siteid").Value : string.Empty
+                                                      siteid = (c.Element(Res_siteid) != null) ? c.Element(Res_siteid).Value : string.Empty
                                                   };
                     // Zero or more than one mst element gives an empty string, as does a failed
                     // response.

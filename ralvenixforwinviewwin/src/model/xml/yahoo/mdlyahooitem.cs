@@ -116,7 +116,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahoo
                 this.model.Columns.Add(Items_Col_ItemId);
                 this.model.Columns.Add(Items_Col_Name);
                 this.model.Columns.Add(Items_Col_UrlItem);
-                this.model.Columns.Add("siteid");
+                this.model.Columns.Add(Items_Col_SiteId);
                 this.model.Columns.Add(new System.Data.DataColumn(Items_Col_IsFavorite, typeof(bool)));
                 this.model.Columns.Add(Items_Col_FavoriteId);
                 this.model.Columns.Add(new System.Data.DataColumn(Items_Col_IsHistory, typeof(bool)));
@@ -132,7 +132,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahoo
                     newdr[Items_Col_UrlItem] = siteconfig.PageItem + System.Web.HttpUtility.UrlEncode(SelItemCode);
                 }
                 // A null site becomes DBNull in this untyped column.
-                newdr["siteid"] = favorites.SelItemSite;
+                newdr[Items_Col_SiteId] = favorites.SelItemSite;
                 // Exactly one matching favourite counts as saved. Zero or several matches are
                 // stored as not a favourite.
                 if (favorites.Model.Rows.Count == 1)

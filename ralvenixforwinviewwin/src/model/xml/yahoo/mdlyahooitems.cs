@@ -627,7 +627,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahoo
                 this.model.Columns.Add(Items_Col_ShopName);
                 this.model.Columns.Add(Items_Col_IsFavorite, typeof(bool));
                 this.model.Columns.Add(Items_Col_FavoriteId);
-                this.model.Columns.Add("siteid");
+                this.model.Columns.Add(Items_Col_SiteId);
                 #endregion
 
                 #region 表示用データの生成
@@ -699,7 +699,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahoo
 
                     newrow[Items_Col_IsFavorite] = qrow.isfavorite;
                     newrow[Items_Col_FavoriteId] = qrow.favoriteid;
-                    newrow["siteid"] = qrow.siteid;
+                    newrow[Items_Col_SiteId] = qrow.siteid;
                     this.model.Rows.Add(newrow);
                 }
                 #endregion

@@ -80,9 +80,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahoo
 				string retVal = string.Empty;
 				if (this.issuccess)
 				{
-					// The element name is written as a literal here, while the other fields use
-					// Res_* constants.
-					var xp = from c in apiresponse.Descendants(Res_yahoomst) select new { siteid = c.Element("siteid") != null ? c.Element("siteid").Value : string.Empty };
+					var xp = from c in apiresponse.Descendants(Res_yahoomst) select new { siteid = c.Element(Res_siteid) != null ? c.Element(Res_siteid).Value : string.Empty };
 					// Count() followed by ElementAt(0) runs the query over the response twice.
 					if (xp.Count() == 1)
 					{

@@ -142,7 +142,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahooauction
                 this.model.Columns.Add(mdlyahooauction.Items_Col_Name);
                 this.model.Columns.Add(mdlyahooauction.Items_Col_UrlItem);
                 //お気に入り用フィールドサイト
-                this.model.Columns.Add("siteid");
+                this.model.Columns.Add(Items_Col_SiteId);
                 //お気に入り登録否否管理フィールド
                 this.model.Columns.Add(new System.Data.DataColumn(mdlyahooauction.Items_Col_IsFavorite, typeof(bool)));
                 //お気に入り登録フィールド
@@ -165,7 +165,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahooauction
                 }
                 // This copies the parsed site number, or DBNull-like null when the site ID was not
                 // numeric, so favourites added from this row use the same site key as the lookup.
-                dr["siteid"] = favorites.SelItemSite;
+                dr[Items_Col_SiteId] = favorites.SelItemSite;
                 //お気に入りフラグ・お気に入りIDを設定
                 //お気に入り登録済み
                 if (favorites.Model.Rows.Count == 1)

@@ -815,7 +815,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahooauction
                 model.Columns.Add(Items_Col_CheckIcon, typeof(System.Drawing.Image));
                 model.Columns.Add(Items_Col_IsFavorite, typeof(bool));
                 model.Columns.Add(Items_Col_FavoriteId);
-                model.Columns.Add("siteid");
+                model.Columns.Add(Items_Col_SiteId);
 
                 foreach (var r in ns)
                 {
@@ -844,7 +844,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahooauction
                     row[Items_Col_CheckIcon] = string.IsNullOrEmpty(r.checkicon) ? view.win.Properties.Resources.StockNg : view.win.Properties.Resources.StockOk;
                     row[Items_Col_IsFavorite] = r.isfavorite;
                     row[Items_Col_FavoriteId] = r.favoriteid;
-                    row["siteid"] = r.siteid;
+                    row[Items_Col_SiteId] = r.siteid;
                     model.Rows.Add(row);
                 }
             }

@@ -324,9 +324,7 @@ namespace ralvenix.forwin.view.win.model.xml.yahooauction
                         var data = from c in apiresponse.Descendants(Res_yahooauctionmst)
                                    select new
                                    {
-                                       // The element name here is a literal, while the sibling
-                                       // properties use Res_ constants.
-                                       siteid = (c.Element("siteid") != null) ? c.Element("siteid").Value : string.Empty
+                                       siteid = (c.Element(Res_siteid) != null) ? c.Element(Res_siteid).Value : string.Empty
                                    };
 
                         // The value is taken only when exactly one master element exists. With
