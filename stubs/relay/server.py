@@ -252,8 +252,11 @@ class Handler(BaseHTTPRequestHandler):
         self.send_response(200 if body is not None else 404)
         self.send_header('Content-Type', ctype or 'text/plain')
         self.send_header('Content-Length', str(len(body or b'')))
-        self.end_headers()
-        self.wfile.write(body or b'')
+        # Headers and body go out in one write: Mono's client, reading on the UI thread, can wait
+        # until its read timeout for a body that arrives in a second packet.
+        self._headers_buffer.append(b'\r\n')
+        self.wfile.write(b''.join(self._headers_buffer) + (body or b''))
+        self._headers_buffer = []
 
     def log_message(self, fmt, *args):
         sys.stderr.write('relay: ' + (fmt % args) + '\n')
