@@ -781,14 +781,14 @@ namespace ralvenix.forwin.view.win.form
         /// </summary>
         protected void execexport()
         {
-            DialogResult dialogResult2 = MessageBox.Show(
+            DialogResult confirmResult = MessageBox.Show(
                   "オプションの全設定とウィンドウのサイズなどをファイルに保存（エクスポート）します。",
                   "確認",
                   MessageBoxButtons.OKCancel,
                   MessageBoxIcon.Information);
 
             // Cancelling the confirmation ends the method before the save dialog opens.
-            if (dialogResult2 != DialogResult.OK)
+            if (confirmResult != DialogResult.OK)
             {
                 return;
             }

@@ -86,7 +86,7 @@ namespace ralvenix.forwin.view.win.model.xml.amazonjp
 
                 // Takes nodes under every Children element in the response, so child lists nested
                 // anywhere are all flattened into one table.
-                var q1 = from c in apiresponse.Descendants(xns + Res_Children).Elements(xns + Res_BrowseNode)
+                var query = from c in apiresponse.Descendants(xns + Res_Children).Elements(xns + Res_BrowseNode)
                          select new
                          {
                              // Missing child elements become empty strings so one incomplete node
@@ -101,7 +101,7 @@ namespace ralvenix.forwin.view.win.model.xml.amazonjp
                 model.Columns.Add(Res_SearchIndex);
                 DataRow row;
 
-                foreach (var q in q1)
+                foreach (var q in query)
                 {
                     row = model.NewRow();
                     row[Res_BrowseNodeId] = q.browsenodeid;

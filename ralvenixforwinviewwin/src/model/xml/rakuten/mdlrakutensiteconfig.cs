@@ -33,7 +33,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     // Only item elements directly under the list element count; a missing key or
                     // value child becomes an empty string rather than skipping the row, so the
                     // table keeps one row per item.
-                    var q1 = from c in apiresponse.Descendants(Res_rakutenorflaglist).Elements(Res_item)
+                    var query = from c in apiresponse.Descendants(Res_rakutenorflaglist).Elements(Res_item)
                              select new
                              {
                                  key = c.Element(Res_key) != null ? c.Element(Res_key).Value : string.Empty,
@@ -44,7 +44,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     model.Columns.Add(Res_value);
                     DataRow row;
 
-                    foreach (var q in q1)
+                    foreach (var q in query)
                     {
                         row = model.NewRow();
                         row[Res_key] = q.key;
@@ -73,7 +73,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     //purchasetype
                     model = new DataTable();
 
-                    var q1 = from c in apiresponse.Descendants(Res_rakutenpurchasetypelist).Elements(Res_item)
+                    var query = from c in apiresponse.Descendants(Res_rakutenpurchasetypelist).Elements(Res_item)
                              select new
                              {
                                  key = c.Element(Res_key) != null ? c.Element(Res_key).Value : string.Empty,
@@ -85,7 +85,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     model.Columns.Add(Res_value);
                     DataRow row;
 
-                    foreach (var q in q1)
+                    foreach (var q in query)
                     {
                         row = model.NewRow();
                         row[Res_key] = q.key;
@@ -112,7 +112,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     //pointrate
                     model = new DataTable();
 
-                    var q1 = from c in apiresponse.Descendants(Res_rakutenpointratelist).Elements(Res_item)
+                    var query = from c in apiresponse.Descendants(Res_rakutenpointratelist).Elements(Res_item)
                              select new
                              {
                                  key = c.Element(Res_key) != null ? c.Element(Res_key).Value : string.Empty,
@@ -124,7 +124,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     model.Columns.Add(Res_value);
                     DataRow row;
 
-                    foreach (var q in q1)
+                    foreach (var q in query)
                     {
                         row = model.NewRow();
                         row[Res_key] = q.key;
@@ -151,7 +151,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     //shipoverseasarea
                     model = new DataTable();
 
-                    var q1 = from c in apiresponse.Descendants(Res_rakutenshipoverseasarealist).Elements(Res_item)
+                    var query = from c in apiresponse.Descendants(Res_rakutenshipoverseasarealist).Elements(Res_item)
                              select new
                              {
                                  key = c.Element(Res_key) != null ? c.Element(Res_key).Value : string.Empty,
@@ -163,7 +163,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     model.Columns.Add(Res_value);
                     DataRow row;
 
-                    foreach (var q in q1)
+                    foreach (var q in query)
                     {
                         row = model.NewRow();
                         row[Res_key] = q.key;
@@ -189,7 +189,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                 {
                     model = new DataTable();
 
-                    var q1 = from c in apiresponse.Descendants(Res_rakutenasurakuarealist).Elements(Res_item)
+                    var query = from c in apiresponse.Descendants(Res_rakutenasurakuarealist).Elements(Res_item)
                              select new
                              {
                                  key = c.Element(Res_key) != null ? c.Element(Res_key).Value : string.Empty,
@@ -201,7 +201,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     model.Columns.Add(Res_value);
                     DataRow row;
 
-                    foreach (var q in q1)
+                    foreach (var q in query)
                     {
                         row = model.NewRow();
                         row[Res_key] = q.key;
@@ -228,7 +228,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     //orderby
                     model = new DataTable();
 
-                    var q1 = from c in apiresponse.Descendants(Res_rakutensortlist).Elements(Res_item)
+                    var query = from c in apiresponse.Descendants(Res_rakutensortlist).Elements(Res_item)
                              select new
                              {
                                  key = c.Element(Res_key) != null ? c.Element(Res_key).Value : string.Empty,
@@ -240,7 +240,7 @@ namespace ralvenix.forwin.view.win.model.xml.rakuten
                     model.Columns.Add(Res_value);
                     DataRow row;
 
-                    foreach (var q in q1)
+                    foreach (var q in query)
                     {
                         row = model.NewRow();
                         row[Res_key] = q.key;
